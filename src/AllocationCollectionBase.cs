@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Security.Policy;
@@ -7,7 +6,6 @@ using System.Security.Permissions;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Client;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Clipboard;
 using Welririx.Core.Data;
 
 namespace Welririx.Budgeting

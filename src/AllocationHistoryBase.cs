@@ -9,14 +9,7 @@ namespace Welririx.Budgeting
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Collections;
     using Welririx.Core.Data;
-    using Welririx.Core.DBAccess;
-    using Welririx.Core.Localization;
-    using Welririx.Core.Reporting;
-    using Welririx.Core.Security;
-    using Welririx.Core.SystemConfiguration;
-    using Welririx.Core.ODataAPI;
     using Welririx.Budgeting;
     using Welririx.Resources;
 

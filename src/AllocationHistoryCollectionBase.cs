@@ -3,14 +3,8 @@ using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Languages;
-using Welririx.Core.Configuration;
-using Welririx.Reporting;
-// This is needed as we refer to base.LoadByKey() in the generated component.
-using Welririx.Common.Data;
 namespace Welririx.Budgeting
 {
     #region AllocationHistoryCollectionBase

@@ -5,7 +5,6 @@ namespace Welririx.Budgeting
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
 	using Welririx.Core;
-	using Welririx.Core.Utility;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;

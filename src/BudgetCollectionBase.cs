@@ -4,10 +4,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Xml.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core.Data;
-using Welririx.Utility.EntityHelper;
 //***********************************************************
 /// <summary> 
 /// Declaration file for the BudgetCollectionBase collection base class.

@@ -2,11 +2,9 @@ namespace Welririx.Budgeting
 {
 	using System;
 	using System.Xml.Serialization;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Logging;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
 

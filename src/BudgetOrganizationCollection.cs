@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.Paging;
-using Welririx.Common.Utility;
 
 namespace Welririx.Budgeting
 {

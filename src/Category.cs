@@ -1,8 +1,7 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.WorkFlow;
 using Welririx.Core.Business;
-using Welririx.Core.Data;   using Welririx.Core.Security;using Welririx.Core.Attributes;
+using Welririx.Core.Data;   using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
 
 namespace Welririx.Budgeting

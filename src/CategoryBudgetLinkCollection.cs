@@ -5,13 +5,9 @@ using System.ComponentModel; // Required for attributes
 using System.CodeDom.Compiler;
 
 using Welririx.Core.Data; // For work with DBRef, DBColumn, Filter, DBFilterList and ComponentSchemaTable
-using Welririx.Core.Data.DALHelpers; // For work with DataTableUpdateHelper
 using Welririx.Resources;
 using Welririx.Core.Business;	// For work with ComponentData
 using Welririx.Core.Attributes; // For use with .Net Attribute annotations
-using Welririx.Core.Database.ComponentData; // For work with ComponentSchemaColumnInfo
-using Welririx.Core.Database;
-using Welririx.Core.Configuration.ConfigurationHelper;
 
 
 namespace Welririx.Budgeting {

@@ -3,8 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 

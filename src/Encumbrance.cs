@@ -3,14 +3,11 @@ namespace Welririx.Budgeting
 	using System;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Diagnostics;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Attributes;
 	using System.Xml.Serialization;
 	using System.ComponentModel;
 	using System.Runtime.Serialization;
-	using Welririx.Core.Exceptions;
 
 
 	#region Encumbrance

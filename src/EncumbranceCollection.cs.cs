@@ -3,13 +3,10 @@ namespace Welririx.Budgeting
 	using System;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Diagnostics;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Attributes;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using Welririx.Core.Exceptions;
 
 	/// <summary>
 	/// Collection class for Encumbrance components.

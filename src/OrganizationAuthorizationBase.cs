@@ -7,14 +7,6 @@ namespace Welririx.Budgeting
    using Welririx.Core.Attributes;
    using Welririx.Core.Business;
    using Welririx.Core.Data;
-   using Welririx.Core.Diagnostics;
-   using Welririx.Core.Exceptions;
-   using Welririx.Core.Services;
-   using Welririx.Core.Security;
-   using Welririx.Core.Serialization;
-   using Welririx.Data.SqlUtility;
-   using Welririx.Util.Interop;
-   using Welririx.Xml;
    using Welririx.Resources;
    
    [System.CodeDom.Compiler.GeneratedCodeAttribute("Example Tools - Example Builder Rev 8.4.0.0", "8.4.0.0")]
