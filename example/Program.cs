@@ -1,0 +1,78 @@
+using System;
+using System.Data;
+using Welririx.Budgeting;
+using Welririx.Core;
+using Welririx.Core.Data;
+
+namespace Welririx.Example
+{
+    /// <summary>The library's example: what a caller does with the components, against the
+    /// database that WELRIRIX_CONNECTION names.</summary>
+    public static class Program
+    {
+        private static readonly ServerApplication App = new ServerApplication();
+        private static UserInfo User;
+
+        public static void Main()
+        {
+            User = new UserInfo("example", Environment.GetEnvironmentVariable("WELRIRIX_CONNECTION"));
+            RecordEncumbrances();
+        }
+
+        /// <summary>Encumbrances against a budget number: two added, listed, one updated, one
+        /// deleted, and one without a transaction number refused.</summary>
+        private static void RecordEncumbrances()
+        {
+            int budgetNumber = AddBudgetNumber("4100-" + DateTime.Now.Ticks % 1000000);
+            Encumbrance chairs = NewEncumbrance(budgetNumber, 5001, 250m, "Office chairs");
+            Print("Add encumbrance 5001", chairs.Add());
+            Encumbrance desks = NewEncumbrance(budgetNumber, 5002, 900m, "Desks");
+            Print("Add encumbrance 5002", desks.Add());
+
+            ListEncumbrances(budgetNumber);
+            chairs.Amount = 275m;
+            Print("Update encumbrance 5001 to 275", chairs.Update());
+            Print("Delete encumbrance 5002", desks.Delete());
+            ListEncumbrances(budgetNumber);
+
+            Print("Add an encumbrance without a transaction number", NewEncumbrance(budgetNumber, 0, 10m, "Lamps").Add());
+        }
+
+        private static Encumbrance NewEncumbrance(int budgetNumber, int transactionNumber, decimal amount, string description)
+        {
+            Encumbrance encumbrance = (Encumbrance)App.NewComponent("Welririx.Budgeting.Encumbrance", User);
+            encumbrance.BudgetNumber.BudgetNumberKey = budgetNumber;
+            encumbrance.AdjustmentType = AdjustmentType.Change;
+            encumbrance.TransactionNumber = transactionNumber;
+            encumbrance.Amount = amount;
+            encumbrance.Description = description;
+            return encumbrance;
+        }
+
+        private static void ListEncumbrances(int budgetNumber)
+        {
+            EncumbranceCollection encumbrances = (EncumbranceCollection)App.NewComponent("Welririx.Budgeting.EncumbranceCollection", User);
+            encumbrances.BudgetNumber = budgetNumber;
+            Print("Load the encumbrances of budget number " + budgetNumber, encumbrances.Load());
+            foreach (Encumbrance encumbrance in encumbrances)
+            {
+                Console.WriteLine("  encumbrance {0}: transaction {1}, {2} {3}", encumbrance.JournalKey, encumbrance.TransactionNumber, encumbrance.Amount, encumbrance.Description);
+            }
+        }
+
+        /// <summary>A budget number, written with parameterized SQL as the Resources module would write it.</summary>
+        private static int AddBudgetNumber(string code)
+        {
+            DBParameterCollection parameters = new DBParameterCollection();
+            parameters.Add(new DBParameter("@code", code));
+            DataSet ds = null;
+            Print("Add budget number " + code, DataServices.ExecSQL(User.UsersDefaultProvider, "INSERT INTO resources.budgetnumber (budgetnumberkey, budgetnumber) VALUES (nextval('resources.zeq_budgetnumber'), @code) RETURNING budgetnumberkey", parameters, ref ds));
+            return Convert.ToInt32(ds.Tables[0].Rows[0][0]);
+        }
+
+        private static void Print(string step, Result result)
+        {
+            Console.WriteLine(step + ": " + result);
+        }
+    }
+}
