@@ -12,11 +12,65 @@ namespace Welririx.Example
     {
         private static readonly ServerApplication App = new ServerApplication();
         private static UserInfo User;
+        private static Budget Plan;
+        private static BudgetOrganization Sales;
 
         public static void Main()
         {
             User = new UserInfo("example", Environment.GetEnvironmentVariable("WELRIRIX_CONNECTION"));
             RecordEncumbrances();
+            BuildOrganizationTree();
+        }
+
+        /// <summary>A budget with its top organization, two organizations under it, one renamed
+        /// and the other deleted with all that hangs under it.</summary>
+        private static void BuildOrganizationTree()
+        {
+            Plan = (Budget)App.NewComponent("Welririx.Budgeting.Budget", User);
+            Plan.BudgetID = "PLAN-" + DateTime.Now.Ticks % 1000000;
+            Plan.Description = "Operating plan";
+            Plan.EndingDate = DateTime.Today.AddYears(1);
+            Print("Add budget " + Plan.BudgetID + " with its top organization", Plan.AddBudget("HEAD-OFFICE"));
+            BudgetOrganization top = TopOrganization();
+
+            Sales = AddOrganization(top.OrganizationHeirarchyKey, "SALES");
+            BudgetOrganization marketing = AddOrganization(top.OrganizationHeirarchyKey, "MARKETING");
+            AddOrganization(marketing.OrganizationHeirarchyKey, "EVENTS");
+            Sales.Organization = "Sales and service";
+            Print("Rename SALES", Sales.Update());
+            Print("Delete MARKETING with EVENTS under it", marketing.Delete());
+            PrintTree(TopOrganization(), "  ");
+        }
+
+        private static BudgetOrganization TopOrganization()
+        {
+            foreach (BudgetOrganization organization in Plan.BudgetOrganizations)
+            {
+                if (organization.ParentOrganization.OrganizationHeirarchyKey == 1)
+                {
+                    return organization;
+                }
+            }
+            return null;
+        }
+
+        private static BudgetOrganization AddOrganization(int parentKey, string id)
+        {
+            BudgetOrganization organization = (BudgetOrganization)App.NewComponent("Welririx.Budgeting.BudgetOrganization", User);
+            organization.BudgetDefinition.BudgetDefinitionKey = Plan.BudgetDefinitionKey;
+            organization.ParentOrganization.OrganizationHeirarchyKey = parentKey;
+            organization.OrganizationID = id;
+            Print("Add organization " + id, organization.Add());
+            return organization;
+        }
+
+        private static void PrintTree(BudgetOrganization organization, string indent)
+        {
+            Console.WriteLine("{0}{1} {2}", indent, organization.OrganizationID, organization.Organization);
+            foreach (BudgetOrganization child in organization.BudgetOrganizations)
+            {
+                PrintTree(child, indent + "  ");
+            }
         }
 
         /// <summary>Encumbrances against a budget number: two added, listed, one updated, one
