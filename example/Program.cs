@@ -14,12 +14,38 @@ namespace Welririx.Example
         private static UserInfo User;
         private static Budget Plan;
         private static BudgetOrganization Sales;
+        private static Category Paper;
 
         public static void Main()
         {
             User = new UserInfo("example", Environment.GetEnvironmentVariable("WELRIRIX_CONNECTION"));
             RecordEncumbrances();
             BuildOrganizationTree();
+            BuildCategoryTree();
+        }
+
+        /// <summary>A three-level category tree, the leaf's path, and one branch deleted.</summary>
+        private static void BuildCategoryTree()
+        {
+            Category office = AddCategory(1, "OFFICE");
+            Category supplies = AddCategory(office.CategoryKey, "SUPPLIES");
+            Paper = AddCategory(supplies.CategoryKey, "PAPER");
+            Category furniture = AddCategory(office.CategoryKey, "FURNITURE");
+            AddCategory(furniture.CategoryKey, "DESKS");
+            string path;
+            Print("Path of PAPER", Paper.GetCategoryPath(out path));
+            Console.WriteLine("  " + path);
+            Print("Delete FURNITURE with DESKS under it", furniture.Delete());
+        }
+
+        private static Category AddCategory(int owningKey, string id)
+        {
+            Category category = (Category)App.NewComponent("Welririx.Budgeting.Category", User);
+            category.BudgetDefinition.BudgetDefinitionKey = Plan.BudgetDefinitionKey;
+            category.OwningCategory.CategoryKey = owningKey;
+            category.CategoryID = id;
+            Print("Add category " + id, category.Add());
+            return category;
         }
 
         /// <summary>A budget with its top organization, two organizations under it, one renamed
