@@ -15,6 +15,7 @@ namespace Welririx.Example
         private static Budget Plan;
         private static BudgetOrganization Sales;
         private static Category Paper;
+        private static Allocation SalesPaper;
 
         public static void Main()
         {
@@ -22,6 +23,45 @@ namespace Welririx.Example
             RecordEncumbrances();
             BuildOrganizationTree();
             BuildCategoryTree();
+            AllocateAndTrackChanges();
+        }
+
+        /// <summary>An allocation set, raised and lowered, with its history, its last amount, and
+        /// the sum handed down to the child organizations of the top organization.</summary>
+        private static void AllocateAndTrackChanges()
+        {
+            Allocation top = AddAllocation(TopOrganization().OrganizationHeirarchyKey, 1000m);
+            SalesPaper = AddAllocation(Sales.OrganizationHeirarchyKey, 400m);
+            SalesPaper.AllocationAmount = 450m;
+            SalesPaper.ChangedDateTime = DateTime.Now;
+            SalesPaper.ReasonForChange = "raised";
+            Print("Raise the SALES allocation to 450", SalesPaper.Update());
+            SalesPaper.AllocationAmount = 420m;
+            SalesPaper.ChangedDateTime = DateTime.Now;
+            SalesPaper.ReasonForChange = "lowered";
+            Print("Lower the SALES allocation to 420", SalesPaper.Update());
+            foreach (AllocationHistory history in SalesPaper.AllocationHistories)
+            {
+                Console.WriteLine("  history: {0} (change {1}) {2}", history.AllocationAmount, history.ChangedAmount, history.ReasonForChange);
+            }
+            decimal amount;
+            Print("Last amount of the SALES allocation", SalesPaper.GetLastAllocationAmount(out amount));
+            Console.WriteLine("  " + amount);
+            Print("Allocations handed down from the top organization", top.GetChildAllocations(out amount));
+            Console.WriteLine("  " + amount);
+        }
+
+        private static Allocation AddAllocation(int organizationKey, decimal amount)
+        {
+            Allocation allocation = (Allocation)App.NewComponent("Welririx.Budgeting.Allocation", User);
+            allocation.BudgetDefinition.BudgetDefinitionKey = Plan.BudgetDefinitionKey;
+            allocation.BudgetCategory.CategoryKey = Paper.CategoryKey;
+            allocation.OrganizationHeirarchy.OrganizationHeirarchyKey = organizationKey;
+            allocation.AllocationAmount = amount;
+            allocation.ChangedDateTime = DateTime.Now;
+            allocation.ReasonForChange = "set";
+            Print("Allocate " + amount + " of PAPER to " + allocation.OrganizationHeirarchy.OrganizationID, allocation.Add());
+            return allocation;
         }
 
         /// <summary>A three-level category tree, the leaf's path, and one branch deleted.</summary>
