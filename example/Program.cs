@@ -24,6 +24,43 @@ namespace Welririx.Example
             BuildOrganizationTree();
             BuildCategoryTree();
             AllocateAndTrackChanges();
+            LinkBudgetNumber();
+        }
+
+        /// <summary>A budget number linked to the leaf allocation, fanned out over both trees,
+        /// listed, then unlinked.</summary>
+        private static void LinkBudgetNumber()
+        {
+            int budgetNumber = AddBudgetNumber("6200-" + DateTime.Now.Ticks % 1000000);
+            CategoryBudgetLink link = (CategoryBudgetLink)App.NewComponent("Welririx.Budgeting.CategoryBudgetLink", User);
+            link.Allocation.AllocationKey = SalesPaper.AllocationKey;
+            link.SourceAllocation.AllocationKey = SalesPaper.AllocationKey;
+            link.BudgetNumber.BudgetNumberKey = budgetNumber;
+            link.BudgetDefinition.BudgetDefinitionKey = Plan.BudgetDefinitionKey;
+            Print("Link the budget number to PAPER in SALES", link.Add());
+
+            CategoryBudgetLinkCollection links = ListLinks(budgetNumber);
+            foreach (CategoryBudgetLink each in links)
+            {
+                if (each.Allocation.AllocationKey == SalesPaper.AllocationKey)
+                {
+                    Print("Unlink the budget number", each.Delete());
+                }
+            }
+            ListLinks(budgetNumber);
+        }
+
+        private static CategoryBudgetLinkCollection ListLinks(int budgetNumber)
+        {
+            CategoryBudgetLinkCollection links = (CategoryBudgetLinkCollection)App.NewComponent("Welririx.Budgeting.CategoryBudgetLinkCollection", User);
+            links.SourceAllocation = SalesPaper.AllocationKey;
+            links.BudgetNumber = budgetNumber;
+            Print("Load the links of the budget number", links.Load());
+            foreach (CategoryBudgetLink each in links)
+            {
+                Console.WriteLine("  {0} / {1}: {2}", each.Allocation.OrganizationHeirarchy.OrganizationID, each.Allocation.BudgetCategory.CategoryID, each.BudgetNumber.Code);
+            }
+            return links;
         }
 
         /// <summary>An allocation set, raised and lowered, with its history, its last amount, and

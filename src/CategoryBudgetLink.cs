@@ -203,17 +203,17 @@ namespace Welririx.Budgeting
                         Allocation.AllocationKey = theNewAllocation.AllocationKey;
                         aeResult += AddInternal();
                       }
-                      // The first failure stops the inner loop; the outer check below stops the
-                      // organization loop, and everything is rolled back.
+                      // The first failure stops the category loop; the check after that loop
+                      // stops the organization loop, and everything is rolled back.
                       if(!aeResult.IsSuccess)
                       {
                         break;
                       }
                     }
-                    if(!aeResult.IsSuccess)
-                    {
-                      break;
-                    }
+                  }
+                  if(!aeResult.IsSuccess)
+                  {
+                    break;
                   }
                 }
               }

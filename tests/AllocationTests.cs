@@ -147,7 +147,7 @@ namespace Welririx.Tests
             allocation.AllocationAmount = 100m;
             Result result = allocation.Add();
             Assert.False(result.IsSuccess);
-            Assert.True(Has(result, 1484005));
+            Assert.Equal(1, Times(result, 1484005));
             Assert.Equal(0, Count("bgtalloc", "bgtdfnkey = @b", "@b", m_budget));
             Assert.Equal(0, Count("bgthist", "bgtdfnkey = @b", "@b", m_budget));
         }

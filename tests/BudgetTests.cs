@@ -32,7 +32,7 @@ namespace Welririx.Tests
             Budget budget = NewBudget(m_user, "");
             Result result = budget.AddBudget(orgName);
             Assert.False(result.IsSuccess);
-            Assert.True(Has(result, 1479001));
+            Assert.Equal(1, Times(result, 1479001));
             Assert.Equal(0, Count("bgtorg", "orgid = @o", "@o", orgName));
         }
 
@@ -97,7 +97,7 @@ namespace Welririx.Tests
             organization.ParentOrganization.OrganizationHeirarchyKey = int.MaxValue;
             organization.OrganizationID = "LOST";
             Result result = organization.AddBudgetOrg();
-            Assert.True(Has(result, 1480005));
+            Assert.Equal(1, Times(result, 1480005));
             Assert.Equal(0, Count("bgtorg", "bgtdfnkey = @b AND orgid = 'LOST'", "@b", budget.BudgetDefinitionKey));
         }
 

@@ -63,7 +63,7 @@ namespace Welririx.Tests
             category.Description = "nameless";
             Result result = category.AddCategory();
             Assert.False(result.IsSuccess);
-            Assert.True(Has(result, 1483002));
+            Assert.Equal(1, Times(result, 1483002));
             Assert.Equal(0, Count("bgtcat", "bgtdfnkey = @b", "@b", m_budget));
         }
 
@@ -75,7 +75,7 @@ namespace Welririx.Tests
             category.OwningCategory.CategoryKey = int.MaxValue;
             category.CategoryID = "LOST";
             Result result = category.Add();
-            Assert.True(Has(result, 1483005));
+            Assert.Equal(1, Times(result, 1483005));
             Assert.Equal(0, Count("bgtcat", "bgtdfnkey = @b", "@b", m_budget));
         }
     }

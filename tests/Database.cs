@@ -50,17 +50,15 @@ namespace Welririx.Tests
             return ds.Tables[0];
         }
 
-        /// <summary>Whether any part of result has code.</summary>
-        public static bool Has(Result result, long code)
+        /// <summary>How many parts of result have code.</summary>
+        public static int Times(Result result, long code)
         {
+            int times = 0;
             for (int i = 0; i < result.Count; i++)
             {
-                if (result[i].Code == code)
-                {
-                    return true;
-                }
+                times += result[i].Code == code ? 1 : 0;
             }
-            return false;
+            return times;
         }
     }
 }

@@ -63,7 +63,7 @@ namespace Welririx.Tests
             Encumbrance encumbrance = NewEncumbrance(0, 10m);
             Result result = encumbrance.Add();
             Assert.False(result.IsSuccess);
-            Assert.True(Has(result, 1536003));
+            Assert.Equal(1, Times(result, 1536003));
             Assert.Null(Scalar("SELECT journalkey FROM budgeting.ejournal WHERE bgtno = @b", "@b", m_budgetNumber));
         }
 
@@ -74,7 +74,7 @@ namespace Welririx.Tests
             encumbrance.BudgetNumber.BudgetNumberKey = int.MaxValue;
             Result result = encumbrance.Add();
             Assert.False(result.IsSuccess);
-            Assert.True(Has(result, 1536001));
+            Assert.Equal(1, Times(result, 1536001));
             Assert.Null(Scalar("SELECT journalkey FROM budgeting.ejournal WHERE bgtno = @b", "@b", int.MaxValue));
         }
 
