@@ -25,6 +25,57 @@ namespace Welririx.Example
             BuildCategoryTree();
             AllocateAndTrackChanges();
             LinkBudgetNumber();
+            GrantAccess();
+        }
+
+        /// <summary>Two employees granted access to SALES at two levels, one changed, the rows
+        /// listed by level, and one revoked.</summary>
+        private static void GrantAccess()
+        {
+            // A second access level; the code names no member for it.
+            BudgetingAccess update = (BudgetingAccess)'U';
+            OrganizationAuthorization viewer = Grant(AddEmployee("V"), BudgetingAccess.View);
+            OrganizationAuthorization editor = Grant(AddEmployee("E"), BudgetingAccess.View);
+            editor.Access = update;
+            Print("Change the second employee's access to U", editor.Update());
+            ListAccess("V");
+            ListAccess("U");
+            Print("Revoke the first employee's access", viewer.Delete());
+            ListAccess("V");
+        }
+
+        private static OrganizationAuthorization Grant(string employee, BudgetingAccess access)
+        {
+            OrganizationAuthorization authorization = (OrganizationAuthorization)App.NewComponent("Welririx.Budgeting.OrganizationAuthorization", User);
+            authorization.BudgetDefinition.BudgetDefinitionKey = Plan.BudgetDefinitionKey;
+            authorization.OrganizationHeirarchy.OrganizationHeirarchyKey = Sales.OrganizationHeirarchyKey;
+            authorization.Employee.EmployeeID = employee;
+            authorization.Access = access;
+            Print("Grant " + employee + " access " + (char)access + " to SALES", authorization.Add());
+            return authorization;
+        }
+
+        private static void ListAccess(string access)
+        {
+            OrganizationAuthorizationCollection rows = (OrganizationAuthorizationCollection)App.NewComponent("Welririx.Budgeting.OrganizationAuthorizationCollection", User);
+            rows.BudgetDefinition = Plan.BudgetDefinitionKey;
+            rows.Access = access;
+            Print("Load the access rows of level " + access, rows.Load());
+            foreach (OrganizationAuthorization row in rows)
+            {
+                Console.WriteLine("  {0} on {1}", row.Employee.EmployeeID, row.OrganizationHeirarchy.OrganizationID);
+            }
+        }
+
+        /// <summary>An employee, written with parameterized SQL as the Resources module would write it.</summary>
+        private static string AddEmployee(string prefix)
+        {
+            string id = prefix + DateTime.Now.Ticks % 100000000;
+            DBParameterCollection parameters = new DBParameterCollection();
+            parameters.Add(new DBParameter("@id", id));
+            DataSet ds = null;
+            Print("Add employee " + id, DataServices.ExecSQL(User.UsersDefaultProvider, "INSERT INTO resources.employee (empid) VALUES (@id)", parameters, ref ds));
+            return id;
         }
 
         /// <summary>A budget number linked to the leaf allocation, fanned out over both trees,
