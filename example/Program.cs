@@ -26,6 +26,47 @@ namespace Welririx.Example
             AllocateAndTrackChanges();
             LinkBudgetNumber();
             GrantAccess();
+            ReportSpending();
+        }
+
+        /// <summary>Journal lines on a budget number linked to the SALES allocation, then the
+        /// spending to date and its lines.</summary>
+        private static void ReportSpending()
+        {
+            int budgetNumber = AddBudgetNumber("6300-" + DateTime.Now.Ticks % 1000000);
+            CategoryBudgetLink link = (CategoryBudgetLink)App.NewComponent("Welririx.Budgeting.CategoryBudgetLink", User);
+            link.Allocation.AllocationKey = SalesPaper.AllocationKey;
+            link.SourceAllocation.AllocationKey = SalesPaper.AllocationKey;
+            link.BudgetNumber.BudgetNumberKey = budgetNumber;
+            link.BudgetDefinition.BudgetDefinitionKey = Plan.BudgetDefinitionKey;
+            Print("Link the budget number to PAPER in SALES", link.Add());
+            AddJournal(DateTime.Today.AddDays(1), 300m, budgetNumber, 1, 9001);
+            AddJournal(DateTime.Today.AddDays(2), 50m, 1, budgetNumber, 9002);
+
+            Allocation allocation = (Allocation)App.NewComponent("Welririx.Budgeting.Allocation", User);
+            allocation.AllocationKey = SalesPaper.AllocationKey;
+            decimal spent;
+            Print("Spending against PAPER in SALES", allocation.GetExpenditures(out spent));
+            Console.WriteLine("  " + spent);
+            DataTable lines;
+            Print("Spending lines", allocation.GetExpendituresGrid(out lines));
+            foreach (DataRow line in lines.Rows)
+            {
+                Console.WriteLine("  journal {0} {1:d} {2} {3} origin '{4}' transaction {5} budget number {6}", line.ItemArray);
+            }
+        }
+
+        /// <summary>A journal line, written with parameterized SQL as the Resources module would write it.</summary>
+        private static void AddJournal(DateTime date, decimal amount, int debit, int credit, int transactionNumber)
+        {
+            DBParameterCollection parameters = new DBParameterCollection();
+            parameters.Add(new DBParameter("@date", date));
+            parameters.Add(new DBParameter("@amount", amount));
+            parameters.Add(new DBParameter("@debit", debit));
+            parameters.Add(new DBParameter("@credit", credit));
+            parameters.Add(new DBParameter("@number", transactionNumber));
+            DataSet ds = null;
+            Print("Add journal line " + transactionNumber, DataServices.ExecSQL(User.UsersDefaultProvider, "INSERT INTO resources.journal (journalkey, transactiondttm, amount, origin, transactionnumber, debitbudgetnumberkey, creditbudgetnumberkey) VALUES (nextval('resources.zeq_journal'), @date, @amount, 'M', @number, @debit, @credit)", parameters, ref ds));
         }
 
         /// <summary>Two employees granted access to SALES at two levels, one changed, the rows
