@@ -27,6 +27,31 @@ namespace Welririx.Example
             LinkBudgetNumber();
             GrantAccess();
             ReportSpending();
+            CopyBudget();
+        }
+
+        /// <summary>The budget built above copied with its allocations, budget numbers and
+        /// employee access, and the copy's trees and allocations printed.</summary>
+        private static void CopyBudget()
+        {
+            Budget copy = (Budget)App.NewComponent("Welririx.Budgeting.Budget", User);
+            copy.BudgetID = Plan.BudgetID + "-2";
+            copy.Description = "Operating plan, next year";
+            copy.StartDate = Plan.StartDate.AddYears(1);
+            copy.EndingDate = Plan.EndingDate.AddYears(1);
+            Print("Copy " + Plan.BudgetID + " to " + copy.BudgetID, copy.AddDuplicateBudget("NEW-HEAD-OFFICE", "Allocations,BudgetNumbers,EmployeeAccess", Plan.BudgetDefinitionKey));
+            Plan = copy;
+            PrintTree(TopOrganization(), "  ");
+            foreach (Category category in copy.Categories)
+            {
+                string path;
+                category.GetCategoryPath(out path);
+                Console.WriteLine("  category " + path);
+            }
+            foreach (Allocation allocation in copy.Allocations)
+            {
+                Console.WriteLine("  allocation {0} / {1}: {2}", allocation.OrganizationHeirarchy.OrganizationID, allocation.BudgetCategory.CategoryID, allocation.AllocationAmount);
+            }
         }
 
         /// <summary>Journal lines on a budget number linked to the SALES allocation, then the
