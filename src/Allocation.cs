@@ -206,8 +206,8 @@ namespace Welririx.Budgeting
 					DBOperativeCollection dbos1 = new DBOperativeCollection();
 					DBOperativeCollection dbos2 = new DBOperativeCollection();
 					// Journal between the dates of the budget
-					dbos1.Add(new IDOperativeByCommonID("Resources" , "Journal.TransactionDateTime" , ComparisonOperator.Greater , BudgetDefinition.StartDate));
-					dbos1.Add(new IDOperativeByCommonID("Resources" , "Journal.TransactionDateTime" , ComparisonOperator.Lesser , BudgetDefinition.EndingDate));
+					dbos1.Add(new IDOperativeByCommonID("Resources" , "Journal.TransactionDateTime" , ComparisonOperator.GreaterOrEqual , BudgetDefinition.StartDate));
+					dbos1.Add(new IDOperativeByCommonID("Resources" , "Journal.TransactionDateTime" , ComparisonOperator.LesserOrEqual , BudgetDefinition.EndingDate));
 					// Journal is a debit or a credit to this budget number
 					dbos2.Add(new IDOperativeByCommonID("Resources" , "Journal.CreditBudgetNumber" , ComparisonOperator.OneOf , budgetnumbers));
 					dbos2.Add(new IDOperativeByCommonID("Resources" , "Journal.DebitBudgetNumber" , ComparisonOperator.OneOf , budgetnumbers));

@@ -235,7 +235,7 @@ namespace Welririx.Budgeting
 					result += new Result(1479999L, ResultSeverity.Error, e);
 				}
 				finally
-				{ htOrgs.Clear(); }
+				{ htOrgs.Clear(); htCats.Clear(); }
 			}
 
 			return result;

@@ -192,16 +192,15 @@ namespace Welririx.Budgeting
                         theNewAllocation.OrganizationHeirarchy.OrganizationHeirarchyKey = iOrgKey;
                         theNewAllocation.BudgetDefinition = this.BudgetDefinition;
                         theResult = theNewAllocation.Add();
+                        aeResult += theResult;
                         thisNewBudget.Allocation.AllocationKey = theNewAllocation.AllocationKey;
                       }
 
                       if(theResult.IsSuccess)
                       {
-                        // This object's own allocation key is overwritten by each pair, and
-                        // AddInternal then saves this object, so after the loop it holds the last
-                        // pair's allocation rather than the one the caller set.
-                        Allocation.AllocationKey = theNewAllocation.AllocationKey;
-                        aeResult += AddInternal();
+                        // The caller's own pair is saved as this object, every other pair as the new
+                        // link, so this object keeps the allocation the caller set.
+                        aeResult += (theNewAllocation.AllocationKey == Allocation.AllocationKey) ? AddInternal() : ((CategoryBudgetLink)thisNewBudget).AddInternal();
                       }
                       // The first failure stops the category loop; the check after that loop
                       // stops the organization loop, and everything is rolled back.
@@ -319,6 +318,10 @@ namespace Welririx.Budgeting
               }
             }
           }
+          else if (!result.IsSuccess)
+          {
+            aeResult += result;
+          }
 
           //Now delete this
           if (aeResult.IsSuccess)
@@ -327,17 +330,15 @@ namespace Welririx.Budgeting
           }
         }
 
-      }
-
-      // Commit or rollback runs even if BeginTransaction failed, because this check sits outside
-      // the block that began it.
-      if (aeResult.IsSuccess)
-      {
-        aeResult += CommitTransaction("DeleteCatBgt");
-      }
-      else
-      {
-        aeResult += RollBackTransaction("DeleteCatBgt");
+        // Commit or rollback runs only when BeginTransaction succeeded.
+        if (aeResult.IsSuccess)
+        {
+          aeResult += CommitTransaction("DeleteCatBgt");
+        }
+        else
+        {
+          aeResult += RollBackTransaction("DeleteCatBgt");
+        }
       }
 
       return aeResult;

@@ -42,7 +42,7 @@ namespace Welririx.Tests
         public void ALinkIsFannedOutToEveryAncestorPairAndAddsTheMissingAllocations()
         {
             int budgetNumber = AddBudgetNumber(Unique("LN-"));
-            Links.Link(m_user, m_source, budgetNumber);
+            CategoryBudgetLink link = Links.Link(m_user, m_source, budgetNumber);
 
             // NORTH and its parent TOP, times PAPER, SUPPLIES and OFFICE: six pairs.
             Assert.Equal(6, Count("catbgtlink", "bgtno = @n AND srcallckey = @s AND bgtdfnkey = @b", "@n", budgetNumber, "@s", m_source.AllocationKey, "@b", m_budget));
@@ -55,6 +55,10 @@ namespace Welririx.Tests
                 }
             }
             Assert.Equal(0, Count("bgtalloc", "orgkey = @f", "@f", m_field));
+
+            // The link that was added still stands for its own pair, so deleting it removes all six.
+            Assert.True(link.Delete().IsSuccess);
+            Assert.Equal(0, Count("catbgtlink", "bgtno = @n", "@n", budgetNumber));
         }
 
         [Fact]

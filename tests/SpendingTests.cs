@@ -58,10 +58,15 @@ namespace Welririx.Tests
             int credit = AddJournal(new DateTime(2026, 4, 1), 200m, m_other, m_linked, "");
             AddJournal(new DateTime(2027, 1, 1), 999m, m_linked, 1, "P");
             AddJournal(new DateTime(2026, 5, 1), 999m, m_other, 1, "P");
+            int onStart = AddJournal(new DateTime(2026, 1, 1), 30m, m_linked, 1, "P");
+            int onEnd = AddJournal(new DateTime(2026, 12, 31), 40m, m_linked, 1, "P");
 
             DataTable lines;
             Assert.True(m_allocation.GetExpendituresGrid(out lines).IsSuccess);
-            Assert.Equal(2, lines.Rows.Count);
+            // Lines on the budget's first and last day are listed, as the spending counts them.
+            Assert.Equal(4, lines.Rows.Count);
+            Assert.Equal(onStart, lines.Rows[2][0]);
+            Assert.Equal(onEnd, lines.Rows[3][0]);
             string linkedCode = (string)Scalar("SELECT budgetnumber FROM resources.budgetnumber WHERE budgetnumberkey = @k", "@k", m_linked);
             Assert.Equal(new object[] { debit, new DateTime(2026, 3, 1), "Debit", 1200m, "P", "77", linkedCode }, lines.Rows[0].ItemArray);
             Assert.Equal(new object[] { credit, new DateTime(2026, 4, 1), "Credit", 200m, "", "77", linkedCode }, lines.Rows[1].ItemArray);

@@ -14,6 +14,10 @@ namespace Welririx.Core.Data
         Greater,
         /// <summary>Less than.</summary>
         Lesser,
+        /// <summary>Greater than or equal to.</summary>
+        GreaterOrEqual,
+        /// <summary>Less than or equal to.</summary>
+        LesserOrEqual,
         /// <summary>One of the values of a list (IN).</summary>
         OneOf
     }
@@ -94,7 +98,8 @@ namespace Welririx.Core.Data
                 }
                 return column + " IN (" + string.Join(", ", names) + ")";
             }
-            string sign = m_operator == ComparisonOperator.Greater ? " > " : m_operator == ComparisonOperator.Lesser ? " < " : " = ";
+            string sign = m_operator == ComparisonOperator.Greater ? " > " : m_operator == ComparisonOperator.Lesser ? " < "
+                : m_operator == ComparisonOperator.GreaterOrEqual ? " >= " : m_operator == ComparisonOperator.LesserOrEqual ? " <= " : " = ";
             return column + sign + parameters.AddValue(m_value);
         }
     }
