@@ -98,8 +98,14 @@ namespace Welririx.Core.Data
                 }
                 return column + " IN (" + string.Join(", ", names) + ")";
             }
-            string sign = m_operator == ComparisonOperator.Greater ? " > " : m_operator == ComparisonOperator.Lesser ? " < "
-                : m_operator == ComparisonOperator.GreaterOrEqual ? " >= " : m_operator == ComparisonOperator.LesserOrEqual ? " <= " : " = ";
+            string sign = m_operator switch
+            {
+                ComparisonOperator.Greater => " > ",
+                ComparisonOperator.Lesser => " < ",
+                ComparisonOperator.GreaterOrEqual => " >= ",
+                ComparisonOperator.LesserOrEqual => " <= ",
+                _ => " = "
+            };
             return column + sign + parameters.AddValue(m_value);
         }
     }
