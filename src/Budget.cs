@@ -89,7 +89,7 @@ namespace Welririx.Budgeting
 			/// </summary>
 			private Result AddBudget(string OrgName, out int OrgKey)
 			{
-				Result result = Result.Success;;
+				Result result = Result.Success;
 				OrgKey = 1;
 				result = BeginTransaction("A_1061_1479");
 				if (result.IsSuccess)
@@ -486,7 +486,7 @@ namespace Welririx.Budgeting
 								}
 								// The new link points to the new allocation as its own source,
 								// keeping the same rule the filter above selected on.
-								Alloc.SourceAllocation.AllocationKey = Alloc.Allocation.AllocationKey;;
+								Alloc.SourceAllocation.AllocationKey = Alloc.Allocation.AllocationKey;
 
 								Alloc.BudgetDefinition.BudgetDefinitionKey = this.BudgetDefinitionKey;
 									

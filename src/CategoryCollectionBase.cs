@@ -108,7 +108,7 @@ namespace Welririx.Budgeting
                 if (_categoryBaseData.BGTDFNKEY != value)
 				{
 					_categoryBaseData.SetDirty("BGTDFNKEY");	
-					foundDirtyValue = true;;
+					foundDirtyValue = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -153,7 +153,7 @@ namespace Welririx.Budgeting
                     foundNameAffectingDirtyValue = true;
                     base.IsValid = false;
                     base.IsLoaded = false;					
-                    foundDirtyValue = true;;
+                    foundDirtyValue = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -209,7 +209,7 @@ namespace Welririx.Budgeting
                 if (_categoryBaseData.PARENTKEY != value)
 				{
 					_categoryBaseData.SetDirty("PARENTKEY");	
-					foundDirtyValue = true;;
+					foundDirtyValue = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
