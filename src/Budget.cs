@@ -105,7 +105,7 @@ namespace Welririx.Budgeting
 					result = Add();
 					if (result.IsSuccess)
 					{
-						IBudgetOrganization org = (IBudgetOrganization)ServerApplication.NewComponent("Welririx.Budgeting.BudgetOrganization", (IComponent)null, UserInfo);
+						IBudgetOrganization org = (IBudgetOrganization)ServerApplication.NewComponent("Welririx.Budgeting.BudgetOrganization", null, UserInfo);
 						if (org != null)
 						{
 							org.BudgetDefinition.BudgetDefinitionKey = this.BudgetDefinitionKey;

@@ -295,7 +295,7 @@ namespace Welririx.Budgeting
         // Captured before the loop because the links are loaded by this allocation as their
         // source.
         int iSourceAlloc = this.Allocation.AllocationKey;
-        ICategoryBudgetLinkCollection thisBudgetLinksCollection = (ICategoryBudgetLinkCollection)ServerApplication.NewComponent("Welririx.Budgeting.CategoryBudgetLinkCollection", (IComponent)null, this.UserInfo);
+        ICategoryBudgetLinkCollection thisBudgetLinksCollection = (ICategoryBudgetLinkCollection)ServerApplication.NewComponent("Welririx.Budgeting.CategoryBudgetLinkCollection", null, this.UserInfo);
         if (thisBudgetLinksCollection != null)
         {
           thisBudgetLinksCollection.SourceAllocation = iSourceAlloc;
