@@ -536,7 +536,7 @@ namespace Welririx.Budgeting {
             Result innerResults = Result.Success;
 
             results = base.CheckAllRequired();
-            if (IsNull("ALLOCKEY") && (ComponentStatus != ComponentProcessStatus.INSERTED)) {
+            if (IsNull("ALLOCKEY") && (ComponentStatus != ComponentProcessStatus.Inserting)) {
                 results = results.Add(new Result(1484000, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[] {
                                 "AllocationKey",
                                 "Allocation"})));

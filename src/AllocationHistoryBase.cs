@@ -530,7 +530,7 @@ namespace Welririx.Budgeting
         {
             Result oResult = Result.Success;
             oResult = base.CheckAllRequired();
-            if(IsNull("BGTHISTKEY") && ComponentStatus != ComponentProcessStatus.Added)
+            if(IsNull("BGTHISTKEY") && ComponentStatus != ComponentProcessStatus.Inserting)
             {
                 oResult = oResult.Add(new Result(1486004, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[] { "BudgetAllocationKey", "AllocationHistory" })));
             }

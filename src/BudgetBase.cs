@@ -447,7 +447,7 @@ namespace Welririx.Budgeting
 			Result oResult = Result.Success;
 			Result oPropResult = Result.Success;
 			oResult = base.CheckAllRequired();
-			if( IsNull("BGTDFNKEY") && ComponentStatus != ComponentProcessStatus.New)
+			if( IsNull("BGTDFNKEY") && ComponentStatus != ComponentProcessStatus.Inserting)
 			{
 				oResult = oResult.Add(new Result(1479000L, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[] {"BudgetDefinitionKey","Budget"})));
 			}

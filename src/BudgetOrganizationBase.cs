@@ -394,7 +394,7 @@ namespace Welririx.Budgeting
 
 			result = base.CheckAllRequired();
 
-			if ((IsNull("ORGKEY")) && (this.ComponentStatus != ComponentProcessStatus.Creation))
+			if ((IsNull("ORGKEY")) && (this.ComponentStatus != ComponentProcessStatus.Inserting))
 			{
 				result = result.Add(new Result(
 					1480003, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "OrganizationHeirarchyKey", "BudgetOrganization")));

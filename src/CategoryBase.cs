@@ -446,7 +446,7 @@ namespace Welririx.Budgeting {
                                     "Category"})));
             }
             if ((this.IsNull("CATKEY") 
-                        && (this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Added))) {
+                        && (this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Inserting))) {
                 combinedResult = combinedResult.Add(new Welririx.Core.Result(1483003, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[] {
                                     "CategoryKey",
                                     "Category"})));

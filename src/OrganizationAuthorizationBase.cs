@@ -469,7 +469,7 @@ namespace Welririx.Budgeting
          
          oResult = base.CheckAllRequired();
          
-         if (this.IsNull("ORGACCESSKEY") && (base.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Add))
+         if (this.IsNull("ORGACCESSKEY") && (base.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Inserting))
          {
             oResult = oResult.Add(new Welririx.Core.Result(1482004, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[] {
                                 "OrgAccessKey",

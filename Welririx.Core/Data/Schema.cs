@@ -28,16 +28,6 @@ namespace Welririx.Core.Data
         None,
         /// <summary>Being inserted.</summary>
         Inserting,
-        /// <summary>Being inserted.</summary>
-        INSERTED = Inserting,
-        /// <summary>Being inserted.</summary>
-        Added = Inserting,
-        /// <summary>Being inserted.</summary>
-        New = Inserting,
-        /// <summary>Being inserted.</summary>
-        Creation = Inserting,
-        /// <summary>Being inserted.</summary>
-        Add = Inserting,
         /// <summary>Being deleted.</summary>
         Deleting,
         /// <summary>Being loaded.</summary>
