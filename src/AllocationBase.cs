@@ -176,7 +176,7 @@ namespace Welririx.Budgeting {
             get {
                 IComponent oComp = null;
                 Result oResult = GetChild("Welririx.Budgeting.AllocationHistoryCollection", "AllocationHistories", ref oComp);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
                     ((IAllocationHistoryCollectionBase) ((IAllocationHistoryCollection) oComp)).Allocation = _allocationBaseData.ALLOCKEY;
                 return (IAllocationHistoryCollection) oComp;
             }
@@ -229,7 +229,7 @@ namespace Welririx.Budgeting {
                     _allocationBaseData.SetNotNull("CATKEY");
                 }
                 oResult = GetChild("Welririx.Budgeting.Category", "BudgetCategory", ref oComp, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED) {
                     // Load new component from database during check children
                     ((ICategoryBase) ((ICategory) oComp)).CategoryKey = _allocationBaseData.CATKEY;
                 }
@@ -283,7 +283,7 @@ namespace Welririx.Budgeting {
                     _allocationBaseData.SetNotNull("BGTDFNKEY");
                 }
                 oResult = GetChild("Welririx.Budgeting.Budget", "BudgetDefinition", ref oComp, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED) {
                     // Load new component from database during check children
                     ((IBudgetBase) ((IBudget) oComp)).BudgetDefinitionKey = _allocationBaseData.BGTDFNKEY;
                 }
@@ -324,7 +324,7 @@ namespace Welririx.Budgeting {
             get {
                 IComponent oComp = null;
                 Result oResult = GetChild("Welririx.Budgeting.CategoryBudgetLinkCollection", "CategoryBudgets", ref oComp);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
                     ((ICategoryBudgetLinkCollectionBase) ((ICategoryBudgetLinkCollection) oComp)).Allocation = _allocationBaseData.ALLOCKEY;
                 return (ICategoryBudgetLinkCollection) oComp;
             }
@@ -376,7 +376,7 @@ namespace Welririx.Budgeting {
                     _allocationBaseData.SetNotNull("EMPID");
                 }
                 oResult = GetChild("Welririx.Resources.Employee", "Employee", ref oComp, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED) {
                     // Load new component from database during check children
                     ((Welririx.Resources.IEmployeeBase) ((Welririx.Resources.IEmployee) oComp)).EmployeeID = _allocationBaseData.EMPID;
                 }
@@ -425,7 +425,7 @@ namespace Welririx.Budgeting {
                     _allocationBaseData.SetNotNull("ORGKEY");
                 }
                 oResult = GetChild("Welririx.Budgeting.BudgetOrganization", "OrganizationHeirarchy", ref oComp, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED) {
                     // Load new component from database during check children
                     ((IBudgetOrganizationBase) ((IBudgetOrganization) oComp)).OrganizationHeirarchyKey = _allocationBaseData.ORGKEY;
                 }
@@ -1027,7 +1027,7 @@ namespace Welririx.Budgeting {
                     }
                 }
                 else {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                    oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.String",
                                     Convert.ToString(value)}));
@@ -1052,7 +1052,7 @@ namespace Welririx.Budgeting {
                     }
                 }
                 else {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                    oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.DateTime",
                                     Convert.ToString(value)}));
@@ -1077,7 +1077,7 @@ namespace Welririx.Budgeting {
                     }
                 }
                 else {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                    oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Decimal",
                                     Convert.ToString(value)}));
@@ -1104,7 +1104,7 @@ namespace Welririx.Budgeting {
                     }
                 }
                 else {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                    oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Int32",
                                     Convert.ToString(value)}));
@@ -1129,7 +1129,7 @@ namespace Welririx.Budgeting {
                     }
                 }
                 else {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                    oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Int32",
                                     Convert.ToString(value)}));
@@ -1159,7 +1159,7 @@ namespace Welririx.Budgeting {
                     }
                 }
                 else {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                    oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Int32",
                                     Convert.ToString(value)}));
@@ -1184,7 +1184,7 @@ namespace Welririx.Budgeting {
                     }
                 }
                 else {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                    oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.DateTime",
                                     Convert.ToString(value)}));
@@ -1209,7 +1209,7 @@ namespace Welririx.Budgeting {
                     }
                 }
                 else {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                    oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.String",
                                     Convert.ToString(value)}));
@@ -1234,7 +1234,7 @@ namespace Welririx.Budgeting {
                     }
                 }
                 else {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                    oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.String",
                                     Convert.ToString(value)}));
@@ -1259,7 +1259,7 @@ namespace Welririx.Budgeting {
                     }
                 }
                 else {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                    oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.DateTime",
                                     Convert.ToString(value)}));
@@ -1289,7 +1289,7 @@ namespace Welririx.Budgeting {
                     }
                 }
                 else {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                    oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Int32",
                                     Convert.ToString(value)}));
@@ -1314,7 +1314,7 @@ namespace Welririx.Budgeting {
                     }
                 }
                 else {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                    oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.String",
                                     Convert.ToString(value)}));

@@ -632,7 +632,7 @@ namespace Welririx.Budgeting
 					_allocationHistoryBaseData.SetNotNull("ALLOCKEY");
 				}
 				oResult = GetChild("Welririx.Budgeting.Allocation", "Allocation", out oChild, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
 					//change property to reflect the inserted placeholder record if necessary
 					(oChild as IAllocation).AllocationKey=_allocationHistoryBaseData.ALLOCKEY;
@@ -792,7 +792,7 @@ namespace Welririx.Budgeting
 					_allocationHistoryBaseData.SetNotNull("BGTDFNKEY");
 				}
 				oResult = GetChild("Welririx.Budgeting.Budget", "BudgetDefinition", out oChild, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
 					//change property to reflect the inserted placeholder record if necessary
 					(oChild as IBudget).BudgetDefinitionKey=_allocationHistoryBaseData.BGTDFNKEY;
@@ -949,7 +949,7 @@ namespace Welririx.Budgeting
 					_allocationHistoryBaseData.SetNotNull("EMPID");
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "Employee", out oChild, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
 					//change property to reflect the inserted placeholder record if necessary
 					(oChild as IEmployee).EmployeeID=_allocationHistoryBaseData.EMPID;
@@ -1194,7 +1194,7 @@ namespace Welririx.Budgeting
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "ADDDTTM":
@@ -1221,7 +1221,7 @@ namespace Welririx.Budgeting
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "ALLOCAMT":
@@ -1248,7 +1248,7 @@ namespace Welririx.Budgeting
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
                     }
                     break;
                 case "ALLOCKEY":
@@ -1275,7 +1275,7 @@ namespace Welririx.Budgeting
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "BGTDFNKEY":
@@ -1302,7 +1302,7 @@ namespace Welririx.Budgeting
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "BGTHISTKEY":
@@ -1328,7 +1328,7 @@ namespace Welririx.Budgeting
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "CHNGAMT":
@@ -1355,7 +1355,7 @@ namespace Welririx.Budgeting
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
                     }
                     break;
                 case "CHNGDTTM":
@@ -1382,7 +1382,7 @@ namespace Welririx.Budgeting
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "EMPID":
@@ -1409,7 +1409,7 @@ namespace Welririx.Budgeting
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "MODBY":
@@ -1436,7 +1436,7 @@ namespace Welririx.Budgeting
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "MODDTTM":
@@ -1463,7 +1463,7 @@ namespace Welririx.Budgeting
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "REASON":
@@ -1490,7 +1490,7 @@ namespace Welririx.Budgeting
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 default:

@@ -240,7 +240,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, 
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}

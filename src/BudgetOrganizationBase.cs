@@ -67,7 +67,7 @@ namespace Welririx.Budgeting
 			{
 				IComponent Value = null;
 				Result oResult = base.GetChild("Welririx.Budgeting.AllocationCollection", "Allocations", ref Value);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
 					((IAllocationCollectionBase)((IAllocationCollection)Value)).OrganizationHeirarchy = _budgetOrganizationBaseData.ORGKEY;
 				}
@@ -94,7 +94,7 @@ namespace Welririx.Budgeting
 					_budgetOrganizationBaseData.SetNotNull("BGTDFNKEY");
 				}
 				oResult = base.GetChild("Welririx.Budgeting.Budget", "BudgetDefinition", ref Value, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
 					((IBudgetBase)((IBudget)Value)).BudgetDefinitionKey = _budgetOrganizationBaseData.BGTDFNKEY;
 				}
@@ -144,7 +144,7 @@ namespace Welririx.Budgeting
 			{
 				IComponent Value = null;
 				Result oResult = base.GetChild("Welririx.Budgeting.BudgetOrganizationCollection", "BudgetOrganizations", ref Value);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
 					((IBudgetOrganizationCollectionBase)((IBudgetOrganizationCollection)Value)).ParentOrganization = _budgetOrganizationBaseData.ORGKEY;
 				}
@@ -204,7 +204,7 @@ namespace Welririx.Budgeting
 			{
 				IComponent Value = null;
 				Result oResult = base.GetChild("Welririx.Budgeting.OrganizationAuthorizationCollection", "OrganizationAuthorizations", ref Value);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
 					((IOrganizationAuthorizationCollectionBase)((IOrganizationAuthorizationCollection)Value)).OrganizationHeirarchy = _budgetOrganizationBaseData.ORGKEY;
 				}
@@ -317,7 +317,7 @@ namespace Welririx.Budgeting
 					_budgetOrganizationBaseData.SetNotNull("PARENTKEY");
 				}
 				oResult = base.GetChild("Welririx.Budgeting.BudgetOrganization", "ParentOrganization", ref Value, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
 					((IBudgetOrganizationBase)((IBudgetOrganization)Value)).OrganizationHeirarchyKey = _budgetOrganizationBaseData.PARENTKEY;
 				}
@@ -794,7 +794,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -821,7 +821,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "BGTDFNKEY":
@@ -848,7 +848,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -875,7 +875,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -902,7 +902,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "ORGDESC":
@@ -929,7 +929,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "ORGID":
@@ -956,7 +956,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "ORGKEY":
@@ -982,7 +982,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "PARENTKEY":
@@ -1009,7 +1009,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -318,7 +318,7 @@ namespace Welririx.Budgeting
           }
           else
 					{
-            lastResult += new Result(28011, ResultSeverity.Error,
+            lastResult += new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error,
 												  this.LoadLocalString("Component_ErrorInvalidValue", name, 
 												  "System.Int32",
 												  Convert.ToString(value)));
@@ -350,7 +350,7 @@ namespace Welririx.Budgeting
           }
           else
 					{
-            lastResult += new Result(28011, ResultSeverity.Error,
+            lastResult += new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error,
 												  this.LoadLocalString("Component_ErrorInvalidValue", name, 
 												  "System.Int32",
 												  Convert.ToString(value)));
@@ -382,7 +382,7 @@ namespace Welririx.Budgeting
           }
           else
 					{
-            lastResult += new Result(28011, ResultSeverity.Error,
+            lastResult += new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error,
 												  this.LoadLocalString("Component_ErrorInvalidValue", name, 
 												  "System.Int32",
 												  Convert.ToString(value)));

@@ -143,7 +143,7 @@ namespace Welririx.Budgeting {
             get {
                 Welririx.Core.Business.IComponent child = default(Welririx.Core.Business.IComponent);
                 Welririx.Core.Result defaultResult = base.GetChild("Welririx.Budgeting.AllocationCollection", "Allocations", out child);
-                if ((defaultResult[0].Code == ((long)(30)))) {
+                if ((defaultResult[0].Code == Welririx.Core.ResultCode.REQUEST_ACCEPTED)) {
                     IAllocationCollectionBase component = ((IAllocationCollectionBase)(((IAllocationCollection)(child))));
                     component.BudgetCategory = this._categoryBaseData.CATKEY;
                 }
@@ -171,7 +171,7 @@ namespace Welririx.Budgeting {
                     this._categoryBaseData.SetNotNull("BGTDFNKEY");
                 }
                 defaultResult = base.GetChild("Welririx.Budgeting.Budget", "BudgetDefinition", out child, true);
-                if ((defaultResult[0].Code == ((long)(30)))) {
+                if ((defaultResult[0].Code == Welririx.Core.ResultCode.REQUEST_ACCEPTED)) {
                     IBudgetBase component = ((IBudgetBase)(((IBudget)(child))));
                     component.BudgetDefinitionKey = this._categoryBaseData.BGTDFNKEY;
                 }
@@ -223,7 +223,7 @@ namespace Welririx.Budgeting {
             get {
                 Welririx.Core.Business.IComponent child = default(Welririx.Core.Business.IComponent);
                 Welririx.Core.Result defaultResult = base.GetChild("Welririx.Budgeting.CategoryCollection", "Categories", out child);
-                if ((defaultResult[0].Code == ((long)(30)))) {
+                if ((defaultResult[0].Code == Welririx.Core.ResultCode.REQUEST_ACCEPTED)) {
                     ICategoryCollectionBase component = ((ICategoryCollectionBase)(((ICategoryCollection)(child))));
                     component.OwningCategory = this._categoryBaseData.CATKEY;
                 }
@@ -370,7 +370,7 @@ namespace Welririx.Budgeting {
                     this._categoryBaseData.SetNotNull("PARENTKEY");
                 }
                 defaultResult = base.GetChild("Welririx.Budgeting.Category", "OwningCategory", out child, true);
-                if ((defaultResult[0].Code == ((long)(30)))) {
+                if ((defaultResult[0].Code == Welririx.Core.ResultCode.REQUEST_ACCEPTED)) {
                     ICategoryBase component = ((ICategoryBase)(((ICategory)(child))));
                     component.CategoryKey = this._categoryBaseData.PARENTKEY;
                 }
@@ -796,7 +796,7 @@ namespace Welririx.Budgeting {
                         }
                     }
                     else {
-                        retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        retVal = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.String",
                                             System.Convert.ToString(value)}));
@@ -820,7 +820,7 @@ namespace Welririx.Budgeting {
                         }
                     }
                     else {
-                        retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        retVal = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.DateTime",
                                             System.Convert.ToString(value)}));
@@ -844,7 +844,7 @@ namespace Welririx.Budgeting {
                         }
                     }
                     else {
-                        retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        retVal = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.Int32",
                                             System.Convert.ToString(value)}));
@@ -868,7 +868,7 @@ namespace Welririx.Budgeting {
                         }
                     }
                     else {
-                        retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        retVal = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.String",
                                             System.Convert.ToString(value)}));
@@ -892,7 +892,7 @@ namespace Welririx.Budgeting {
                         }
                     }
                     else {
-                        retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        retVal = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.String",
                                             System.Convert.ToString(value)}));
@@ -917,7 +917,7 @@ namespace Welririx.Budgeting {
                         }
                     }
                     else {
-                        retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        retVal = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.Int32",
                                             System.Convert.ToString(value)}));
@@ -941,7 +941,7 @@ namespace Welririx.Budgeting {
                         }
                     }
                     else {
-                        retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        retVal = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.String",
                                             System.Convert.ToString(value)}));
@@ -965,7 +965,7 @@ namespace Welririx.Budgeting {
                         }
                     }
                     else {
-                        retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        retVal = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.DateTime",
                                             System.Convert.ToString(value)}));
@@ -989,7 +989,7 @@ namespace Welririx.Budgeting {
                         }
                     }
                     else {
-                        retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        retVal = new Welririx.Core.Result(Welririx.Core.ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.Int32",
                                             System.Convert.ToString(value)}));

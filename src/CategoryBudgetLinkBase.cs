@@ -118,7 +118,7 @@ namespace Welririx.Budgeting
                 }
 					
 				oResult = this.GetChild( "Welririx.Budgeting.Allocation", "Allocation", ref oComponent, true);
-			    if (oResult[0].Code == 30)
+			    if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 			    {
                     ((IAllocationBase)((IAllocation)oComponent)).AllocationKey = this._categoryBudgetLinkBaseData.ALLOCKEY;
                 }
@@ -202,7 +202,7 @@ namespace Welririx.Budgeting
                 }
 					
 				oResult = this.GetChild( "Welririx.Budgeting.Budget", "BudgetDefinition", ref oComponent, true);
-			    if (oResult[0].Code == 30)
+			    if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 			    {
                     ((IBudgetBase)((IBudget)oComponent)).BudgetDefinitionKey = this._categoryBudgetLinkBaseData.BGTDFNKEY;
                 }
@@ -286,7 +286,7 @@ namespace Welririx.Budgeting
                 }
 					
 				oResult = this.GetChild( "Welririx.Resources.BudgetNumber", "BudgetNumber", ref oComponent, true);
-			    if (oResult[0].Code == 30)
+			    if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 			    {
                     ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)oComponent)).BudgetNumberKey = this._categoryBudgetLinkBaseData.BGTNO;
                 }
@@ -424,7 +424,7 @@ namespace Welririx.Budgeting
                 }
 					
 				oResult = this.GetChild( "Welririx.Budgeting.Allocation", "SourceAllocation", ref oComponent, true);
-			    if (oResult[0].Code == 30)
+			    if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 			    {
                     ((IAllocationBase)((IAllocation)oComponent)).AllocationKey = this._categoryBudgetLinkBaseData.SRCALLCKEY;
                 }
@@ -965,7 +965,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String",Convert.ToString(value)));
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String",Convert.ToString(value)));
 					}
 					break;
 			
@@ -992,7 +992,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime",Convert.ToString(value)));
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime",Convert.ToString(value)));
 					}
 					break;
 			
@@ -1019,7 +1019,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					break;
 			
@@ -1046,7 +1046,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					break;
 			
@@ -1073,7 +1073,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					break;
 			
@@ -1100,7 +1100,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					break;
 			
@@ -1127,7 +1127,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String",Convert.ToString(value)));
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String",Convert.ToString(value)));
 					}
 					break;
 			
@@ -1154,7 +1154,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime",Convert.ToString(value)));
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime",Convert.ToString(value)));
 					}
 					break;
 			
@@ -1181,7 +1181,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					break;
 			

@@ -288,7 +288,7 @@ namespace Welririx.Budgeting {
               _categoryBudgetLinkBaseData.SetNotNull("ALLOCKEY");
             }
           } else {
-            teResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+            teResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
         case "BGTDFNKEY":
@@ -305,7 +305,7 @@ namespace Welririx.Budgeting {
               _categoryBudgetLinkBaseData.SetNotNull("BGTDFNKEY");
             }
           } else {
-            teResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+            teResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
         case "BGTNO":
@@ -322,7 +322,7 @@ namespace Welririx.Budgeting {
               _categoryBudgetLinkBaseData.SetNotNull("BGTNO");
             }
           } else {
-            teResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+            teResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
         case "EXPNOKEY":
@@ -341,7 +341,7 @@ namespace Welririx.Budgeting {
               _categoryBudgetLinkBaseData.SetNotNull("EXPNOKEY");
             }
           } else {
-            teResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+            teResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
         case "SRCALLCKEY":
@@ -358,7 +358,7 @@ namespace Welririx.Budgeting {
               _categoryBudgetLinkBaseData.SetNotNull("SRCALLCKEY");
             }
           } else {
-            teResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+            teResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
         default:

@@ -347,7 +347,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
 				case "CATKEY":
@@ -376,7 +376,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
 				case "PARENTKEY":
@@ -406,7 +406,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -339,7 +339,7 @@ namespace Welririx.Budgeting
 
                 // load a related child
                 res = GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref comp, true);
-                if (res[0].Code == 30)
+                if (res[0].Code == ResultCode.REQUEST_ACCEPTED)
                 {
                     // the child is not set in the parent (not existing in the database either), so create it and set it.
                     // new instance are created with effective status and valid status already set, so we need to do
@@ -1133,7 +1133,7 @@ namespace Welririx.Budgeting
                             _encumbranceBaseData.SetNotNull("ADDBY");
                         }
                     }
-                    else retval = new Result(28011, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.String", System.Convert.ToString(value) }));
+                    else retval = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.String", System.Convert.ToString(value) }));
                     break;
 
                 case "ADDDTTM":
@@ -1163,7 +1163,7 @@ namespace Welririx.Budgeting
                             _encumbranceBaseData.SetNotNull("ADDDTTM");
                         }
                     }
-                    else retval = new Result(28011, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.DateTime", System.Convert.ToString(value) }));
+                    else retval = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.DateTime", System.Convert.ToString(value) }));
                     break;
 
                 case "ADJTYPE":
@@ -1197,7 +1197,7 @@ namespace Welririx.Budgeting
                             _encumbranceBaseData.SetNotNull("ADJTYPE");
                         }
                     }
-                    else retval = new Result(28011, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.String", System.Convert.ToString(value) }));
+                    else retval = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.String", System.Convert.ToString(value) }));
                     break;
 
                 case "AMOUNT":
@@ -1227,7 +1227,7 @@ namespace Welririx.Budgeting
                             _encumbranceBaseData.SetNotNull("AMOUNT");
                         }
                     }
-                    else retval = new Result(28011, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.Decimal", System.Convert.ToString(value) }));
+                    else retval = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.Decimal", System.Convert.ToString(value) }));
                     break;
 
                 case "BGTNO":
@@ -1257,7 +1257,7 @@ namespace Welririx.Budgeting
                             _encumbranceBaseData.SetNotNull("BGTNO");
                         }
                     }
-                    else retval = new Result(28011, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.Int32", System.Convert.ToString(value) }));
+                    else retval = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.Int32", System.Convert.ToString(value) }));
                     break;
 
                 case "JOURNALKEY":
@@ -1289,7 +1289,7 @@ namespace Welririx.Budgeting
                             _encumbranceBaseData.SetNotNull("JOURNALKEY");
                         }
                     }
-                    else retval = new Result(28011, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.Int32", System.Convert.ToString(value) }));
+                    else retval = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.Int32", System.Convert.ToString(value) }));
                     break;
 
                 case "JRNLDESC":
@@ -1319,7 +1319,7 @@ namespace Welririx.Budgeting
                             _encumbranceBaseData.SetNotNull("JRNLDESC");
                         }
                     }
-                    else retval = new Result(28011, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.String", System.Convert.ToString(value) }));
+                    else retval = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.String", System.Convert.ToString(value) }));
                     break;
 
                 case "MODBY":
@@ -1349,7 +1349,7 @@ namespace Welririx.Budgeting
                             _encumbranceBaseData.SetNotNull("MODBY");
                         }
                     }
-                    else retval = new Result(28011, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.String", System.Convert.ToString(value) }));
+                    else retval = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.String", System.Convert.ToString(value) }));
                     break;
 
                 case "MODDTTM":
@@ -1379,7 +1379,7 @@ namespace Welririx.Budgeting
                             _encumbranceBaseData.SetNotNull("MODDTTM");
                         }
                     }
-                    else retval = new Result(28011, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.DateTime", System.Convert.ToString(value) }));
+                    else retval = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.DateTime", System.Convert.ToString(value) }));
                     break;
 
                 case "ORIGIN":
@@ -1413,7 +1413,7 @@ namespace Welririx.Budgeting
                             _encumbranceBaseData.SetNotNull("ORIGIN");
                         }
                     }
-                    else retval = new Result(28011, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.String", System.Convert.ToString(value) }));
+                    else retval = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.String", System.Convert.ToString(value) }));
                     break;
 
                 case "TRNNO":
@@ -1443,7 +1443,7 @@ namespace Welririx.Budgeting
                             _encumbranceBaseData.SetNotNull("TRNNO");
                         }
                     }
-                    else retval = new Result(28011, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.Int32", System.Convert.ToString(value) }));
+                    else retval = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.BadData, this.LoadLocalString("Component_ErrorInvalidValue", new System.String[] { name, "System.Int32", System.Convert.ToString(value) }));
                     break;
 
                 default:

@@ -205,7 +205,7 @@ namespace Welririx.Budgeting
                this._organizationAuthorizationBaseData.SetNotNull("BGTDFNKEY");
             }
             oResult = base.GetChild("Welririx.Budgeting.Budget", "BudgetDefinition", ref oBudgetDefinition, true);
-            if (oResult[0].Code == 30)
+            if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
             {
                oBudgetDefinition.BudgetDefinitionKey = this._organizationAuthorizationBaseData.BGTDFNKEY;
             }
@@ -275,7 +275,7 @@ namespace Welririx.Budgeting
                this._organizationAuthorizationBaseData.SetNotNull("EMPID");
             }
             oResult = base.GetChild("Welririx.Resources.Employee", "Employee", ref oEmployee, true);
-            if (oResult[0].Code == 30)
+            if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
             {
                oEmployee.EmployeeID = this._organizationAuthorizationBaseData.EMPID;
             }
@@ -387,7 +387,7 @@ namespace Welririx.Budgeting
                this._organizationAuthorizationBaseData.SetNotNull("ORGKEY");
             }
             oResult = base.GetChild("Welririx.Budgeting.BudgetOrganization", "OrganizationHeirarchy", ref oOrganizationHeirarchy, true);
-            if (oResult[0].Code == 30)
+            if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
             {
                oOrganizationHeirarchy.OrganizationHeirarchyKey = this._organizationAuthorizationBaseData.ORGKEY;
             }
@@ -943,7 +943,7 @@ namespace Welririx.Budgeting
                   }
                }
                else
-                  oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                  oResult = new Welririx.Core.Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                   name,
                                   "System.String",
                                   System.Convert.ToString(value)}));
@@ -970,7 +970,7 @@ namespace Welririx.Budgeting
                   }
                }
                else
-                  oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                  oResult = new Welririx.Core.Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                   name,
                                   "System.DateTime",
                                   System.Convert.ToString(value)}));
@@ -1003,7 +1003,7 @@ namespace Welririx.Budgeting
                   }
                }
                else
-                  oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                  oResult = new Welririx.Core.Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                   name,
                                   "System.Int32",
                                   System.Convert.ToString(value)}));
@@ -1035,7 +1035,7 @@ namespace Welririx.Budgeting
                      }
                   }
                   else
-                     oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                     oResult = new Welririx.Core.Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                      name,
                                      "System.String",
                                      System.Convert.ToString(value)}));
@@ -1068,7 +1068,7 @@ namespace Welririx.Budgeting
                   }
                }
                else
-                  oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                  oResult = new Welririx.Core.Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                   name,
                                   "System.String",
                                   System.Convert.ToString(value)}));
@@ -1095,7 +1095,7 @@ namespace Welririx.Budgeting
                   }
                }
                else
-                  oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                  oResult = new Welririx.Core.Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                   name,
                                   "System.String",
                                   System.Convert.ToString(value)}));
@@ -1122,7 +1122,7 @@ namespace Welririx.Budgeting
                   }
                }
                else
-                  oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                  oResult = new Welririx.Core.Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                   name,
                                   "System.DateTime",
                                   System.Convert.ToString(value)}));
@@ -1150,7 +1150,7 @@ namespace Welririx.Budgeting
                   }
                }
                else
-                  oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                  oResult = new Welririx.Core.Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                   name,
                                   "System.Int32",
                                   System.Convert.ToString(value)}));
@@ -1183,7 +1183,7 @@ namespace Welririx.Budgeting
                   }
                }
                else
-                  oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                  oResult = new Welririx.Core.Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                   name,
                                   "System.Int32",
                                   System.Convert.ToString(value)}));

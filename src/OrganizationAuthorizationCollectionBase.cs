@@ -360,7 +360,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						aResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
+						aResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -394,7 +394,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						aResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.String).ToString(), Convert.ToString(value)}));
+						aResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.String).ToString(), Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -422,7 +422,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						aResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
+						aResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -456,7 +456,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						aResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
+						aResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
 					}
 					break;
 				}
