@@ -503,10 +503,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						long numErr = 28011;
-						Welririx.Core.ResultSeverity severityErr = Welririx.Core.ResultSeverity.Error;
-						string msgErr = LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value));
-						result = new Result(numErr, severityErr, msgErr);
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					#endregion
 					break;
@@ -537,10 +534,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						long numErr = 28011;
-						Welririx.Core.ResultSeverity severityErr = Welririx.Core.ResultSeverity.Error;
-						string msgErr = LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value));
-						result = new Result(numErr, severityErr, msgErr);
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					#endregion
 					break;
@@ -571,10 +565,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						long numErr = 28011;
-						Welririx.Core.ResultSeverity severityErr = Welririx.Core.ResultSeverity.Error;
-						string msgErr = LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value));
-						result = new Result(numErr, severityErr, msgErr);
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					#endregion
 					break;
@@ -605,10 +596,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						long numErr = 28011;
-						Welririx.Core.ResultSeverity severityErr = Welririx.Core.ResultSeverity.Error;
-						string msgErr = LoadLocalString("Component_ErrorInvalidValue", name, "System.String",Convert.ToString(value));
-						result = new Result(numErr, severityErr, msgErr);
+						result = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String",Convert.ToString(value)));
 					}
 					#endregion
 					break;
