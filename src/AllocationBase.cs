@@ -177,7 +177,7 @@ namespace Welririx.Budgeting {
                 IComponent oComp = null;
                 Result oResult = GetChild("Welririx.Budgeting.AllocationHistoryCollection", "AllocationHistories", ref oComp);
                 if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
-                    ((IAllocationHistoryCollectionBase) ((IAllocationHistoryCollection) oComp)).Allocation = _allocationBaseData.ALLOCKEY;
+                    ((IAllocationHistoryCollectionBase) oComp).Allocation = _allocationBaseData.ALLOCKEY;
                 return (IAllocationHistoryCollection) oComp;
             }
         }
@@ -231,10 +231,10 @@ namespace Welririx.Budgeting {
                 oResult = GetChild("Welririx.Budgeting.Category", "BudgetCategory", ref oComp, true);
                 if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED) {
                     // Load new component from database during check children
-                    ((ICategoryBase) ((ICategory) oComp)).CategoryKey = _allocationBaseData.CATKEY;
+                    ((ICategoryBase) oComp).CategoryKey = _allocationBaseData.CATKEY;
                 }
                 else if (oComp != null) {
-                    _allocationBaseData.CATKEY = ((ICategoryBase) ((ICategory) oComp)).CategoryKey;
+                    _allocationBaseData.CATKEY = ((ICategoryBase) oComp).CategoryKey;
 
                     InternalOnPropertyChanged("CATKEY", _allocationBaseData.CATKEY);
                 }
@@ -285,10 +285,10 @@ namespace Welririx.Budgeting {
                 oResult = GetChild("Welririx.Budgeting.Budget", "BudgetDefinition", ref oComp, true);
                 if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED) {
                     // Load new component from database during check children
-                    ((IBudgetBase) ((IBudget) oComp)).BudgetDefinitionKey = _allocationBaseData.BGTDFNKEY;
+                    ((IBudgetBase) oComp).BudgetDefinitionKey = _allocationBaseData.BGTDFNKEY;
                 }
                 else if (oComp != null) {
-                    _allocationBaseData.BGTDFNKEY = ((IBudgetBase) ((IBudget) oComp)).BudgetDefinitionKey;
+                    _allocationBaseData.BGTDFNKEY = ((IBudgetBase) oComp).BudgetDefinitionKey;
 
                     InternalOnPropertyChanged("BGTDFNKEY", _allocationBaseData.BGTDFNKEY);
                 }
@@ -325,7 +325,7 @@ namespace Welririx.Budgeting {
                 IComponent oComp = null;
                 Result oResult = GetChild("Welririx.Budgeting.CategoryBudgetLinkCollection", "CategoryBudgets", ref oComp);
                 if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
-                    ((ICategoryBudgetLinkCollectionBase) ((ICategoryBudgetLinkCollection) oComp)).Allocation = _allocationBaseData.ALLOCKEY;
+                    ((ICategoryBudgetLinkCollectionBase) oComp).Allocation = _allocationBaseData.ALLOCKEY;
                 return (ICategoryBudgetLinkCollection) oComp;
             }
         }
@@ -378,10 +378,10 @@ namespace Welririx.Budgeting {
                 oResult = GetChild("Welririx.Resources.Employee", "Employee", ref oComp, true);
                 if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED) {
                     // Load new component from database during check children
-                    ((Welririx.Resources.IEmployeeBase) ((Welririx.Resources.IEmployee) oComp)).EmployeeID = _allocationBaseData.EMPID;
+                    ((Welririx.Resources.IEmployeeBase) oComp).EmployeeID = _allocationBaseData.EMPID;
                 }
                 else if (oComp != null) {
-                    _allocationBaseData.EMPID = ((Welririx.Resources.IEmployeeBase) ((Welririx.Resources.IEmployee) oComp)).EmployeeID;
+                    _allocationBaseData.EMPID = ((Welririx.Resources.IEmployeeBase) oComp).EmployeeID;
 
                     InternalOnPropertyChanged("EMPID", _allocationBaseData.EMPID);
                 }
@@ -427,10 +427,10 @@ namespace Welririx.Budgeting {
                 oResult = GetChild("Welririx.Budgeting.BudgetOrganization", "OrganizationHeirarchy", ref oComp, true);
                 if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED) {
                     // Load new component from database during check children
-                    ((IBudgetOrganizationBase) ((IBudgetOrganization) oComp)).OrganizationHeirarchyKey = _allocationBaseData.ORGKEY;
+                    ((IBudgetOrganizationBase) oComp).OrganizationHeirarchyKey = _allocationBaseData.ORGKEY;
                 }
                 else if (oComp != null) {
-                    _allocationBaseData.ORGKEY = ((IBudgetOrganizationBase) ((IBudgetOrganization) oComp)).OrganizationHeirarchyKey;
+                    _allocationBaseData.ORGKEY = ((IBudgetOrganizationBase) oComp).OrganizationHeirarchyKey;
 
                     InternalOnPropertyChanged("ORGKEY", _allocationBaseData.ORGKEY);
                 }

@@ -656,14 +656,14 @@ namespace Welririx.Budgeting
 				}
 				bool bPropIsDirty = false;
 				if(
-					((object)value == null && _allocationHistoryBaseData.ALLOCKEY != NullDefault.IntDefault) //not already null
-					||((object)value != null && _allocationHistoryBaseData.ALLOCKEY != (value as IAllocationBase).AllocationKey))
+					(value == null && _allocationHistoryBaseData.ALLOCKEY != NullDefault.IntDefault) //not already null
+					||(value != null && _allocationHistoryBaseData.ALLOCKEY != (value as IAllocationBase).AllocationKey))
 				{
 					_allocationHistoryBaseData.SetDirty("ALLOCKEY");
 					bPropIsDirty = true;
 				}
 				//Remove child if setting to null
-				if((object)value == null || (value as IAllocationBase).AllocationKey == 0)
+				if(value == null || (value as IAllocationBase).AllocationKey == 0)
 				{
 					RemoveChild("Welririx.Budgeting.Allocation", "Allocation");
 					_allocationHistoryBaseData.ALLOCKEY=1;//default for foreign key is 1 resulting in a child object being created, but a primary key of 0 means to treat as empty object
@@ -816,14 +816,14 @@ namespace Welririx.Budgeting
 				}
 				bool bPropIsDirty = false;
 				if(
-					((object)value == null && _allocationHistoryBaseData.BGTDFNKEY != NullDefault.IntDefault) //not already null
-					||((object)value != null && _allocationHistoryBaseData.BGTDFNKEY != (value as IBudgetBase).BudgetDefinitionKey))
+					(value == null && _allocationHistoryBaseData.BGTDFNKEY != NullDefault.IntDefault) //not already null
+					||(value != null && _allocationHistoryBaseData.BGTDFNKEY != (value as IBudgetBase).BudgetDefinitionKey))
 				{
 					_allocationHistoryBaseData.SetDirty("BGTDFNKEY");
 					bPropIsDirty = true;
 				}
 				//Remove child if setting to null
-				if((object)value == null || (value as IBudgetBase).BudgetDefinitionKey == 0)
+				if(value == null || (value as IBudgetBase).BudgetDefinitionKey == 0)
 				{
 					RemoveChild("Welririx.Budgeting.Budget", "BudgetDefinition");
 					_allocationHistoryBaseData.BGTDFNKEY=1;//default for foreign key is 1 resulting in a child object being created, but a primary key of 0 means to treat as empty object
@@ -973,14 +973,14 @@ namespace Welririx.Budgeting
 				}
 				bool bPropIsDirty = false;
 				if(
-					((object)value == null && _allocationHistoryBaseData.EMPID != NullDefault.StringDefault) //not already null
-					||((object)value != null && _allocationHistoryBaseData.EMPID != (value as IEmployeeBase).EmployeeID))
+					(value == null && _allocationHistoryBaseData.EMPID != NullDefault.StringDefault) //not already null
+					||(value != null && _allocationHistoryBaseData.EMPID != (value as IEmployeeBase).EmployeeID))
 				{
 					_allocationHistoryBaseData.SetDirty("EMPID");
 					bPropIsDirty = true;
 				}
 				//Remove child if setting to null
-				if((object)value == null || (value as IEmployeeBase).EmployeeID == "")
+				if(value == null || (value as IEmployeeBase).EmployeeID == "")
 				{
 					RemoveChild("Welririx.Resources.Employee", "Employee");
 					_allocationHistoryBaseData.EMPID=" ";//default for foreign key is a single space resulting in a child object being created, but a primary key of "" means to treat as empty object

@@ -66,7 +66,7 @@ namespace Welririx.Budgeting
 				Result oResult = GetChild("Welririx.Budgeting.AllocationHistoryCollection", "AllocationHistories", ref oChild);
 				if(oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IAllocationHistoryCollectionBase)(IAllocationHistoryCollection)oChild).BudgetDefinition = _budgetBaseData.BGTDFNKEY;
+					((IAllocationHistoryCollectionBase)oChild).BudgetDefinition = _budgetBaseData.BGTDFNKEY;
 				}
 				return (IAllocationHistoryCollection)oChild;
 			}
@@ -83,7 +83,7 @@ namespace Welririx.Budgeting
 				Result oResult = GetChild("Welririx.Budgeting.AllocationCollection", "Allocations", ref oChild);
 				if(oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IAllocationCollectionBase)(IAllocationCollection)oChild).BudgetDefinition = _budgetBaseData.BGTDFNKEY;
+					((IAllocationCollectionBase)oChild).BudgetDefinition = _budgetBaseData.BGTDFNKEY;
 				}
 				return (IAllocationCollection)oChild;
 			}
@@ -100,7 +100,7 @@ namespace Welririx.Budgeting
 				Result oResult = GetChild("Welririx.Budgeting.BudgetOrganizationCollection", "BudgetOrganizations", ref oChild);
 				if(oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IBudgetOrganizationCollectionBase)(IBudgetOrganizationCollection)oChild).BudgetDefinition = _budgetBaseData.BGTDFNKEY;
+					((IBudgetOrganizationCollectionBase)oChild).BudgetDefinition = _budgetBaseData.BGTDFNKEY;
 				}
 				return (IBudgetOrganizationCollection)oChild;
 			}
@@ -117,7 +117,7 @@ namespace Welririx.Budgeting
 				Result oResult = GetChild("Welririx.Budgeting.CategoryCollection", "Categories", ref oChild);
 				if(oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((ICategoryCollectionBase)(ICategoryCollection)oChild).BudgetDefinition = _budgetBaseData.BGTDFNKEY;
+					((ICategoryCollectionBase)oChild).BudgetDefinition = _budgetBaseData.BGTDFNKEY;
 				}
 				return (ICategoryCollection)oChild;
 			}
@@ -134,7 +134,7 @@ namespace Welririx.Budgeting
 				Result oResult = GetChild("Welririx.Budgeting.CategoryBudgetLinkCollection", "CategoryBudgets", ref oChild);
 				if(oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((ICategoryBudgetLinkCollectionBase)(ICategoryBudgetLinkCollection)oChild).BudgetDefinition = _budgetBaseData.BGTDFNKEY;
+					((ICategoryBudgetLinkCollectionBase)oChild).BudgetDefinition = _budgetBaseData.BGTDFNKEY;
 				}
 				return (ICategoryBudgetLinkCollection)oChild;
 			}
@@ -151,7 +151,7 @@ namespace Welririx.Budgeting
 				Result oResult = GetChild("Welririx.Budgeting.OrganizationAuthorizationCollection", "OrganizationAuthorizations", ref oChild);
 				if(oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IOrganizationAuthorizationCollectionBase)(IOrganizationAuthorizationCollection)oChild).BudgetDefinition = _budgetBaseData.BGTDFNKEY;
+					((IOrganizationAuthorizationCollectionBase)oChild).BudgetDefinition = _budgetBaseData.BGTDFNKEY;
 				}
 				return (IOrganizationAuthorizationCollection)oChild;
 			}

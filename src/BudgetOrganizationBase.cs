@@ -69,7 +69,7 @@ namespace Welririx.Budgeting
 				Result oResult = base.GetChild("Welririx.Budgeting.AllocationCollection", "Allocations", ref Value);
 				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IAllocationCollectionBase)((IAllocationCollection)Value)).OrganizationHeirarchy = _budgetOrganizationBaseData.ORGKEY;
+					((IAllocationCollectionBase)Value).OrganizationHeirarchy = _budgetOrganizationBaseData.ORGKEY;
 				}
 				return (IAllocationCollection)Value;
 			}
@@ -96,11 +96,11 @@ namespace Welririx.Budgeting
 				oResult = base.GetChild("Welririx.Budgeting.Budget", "BudgetDefinition", ref Value, true);
 				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IBudgetBase)((IBudget)Value)).BudgetDefinitionKey = _budgetOrganizationBaseData.BGTDFNKEY;
+					((IBudgetBase)Value).BudgetDefinitionKey = _budgetOrganizationBaseData.BGTDFNKEY;
 				}
 				else if (Value != null)
 				{
-					_budgetOrganizationBaseData.BGTDFNKEY = ((IBudgetBase)((IBudget)Value)).BudgetDefinitionKey;
+					_budgetOrganizationBaseData.BGTDFNKEY = ((IBudgetBase)Value).BudgetDefinitionKey;
 					this.InternalOnPropertyChanged(@"BGTDFNKEY", _budgetOrganizationBaseData.BGTDFNKEY);
 				}
 				return (IBudget)Value;
@@ -146,7 +146,7 @@ namespace Welririx.Budgeting
 				Result oResult = base.GetChild("Welririx.Budgeting.BudgetOrganizationCollection", "BudgetOrganizations", ref Value);
 				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IBudgetOrganizationCollectionBase)((IBudgetOrganizationCollection)Value)).ParentOrganization = _budgetOrganizationBaseData.ORGKEY;
+					((IBudgetOrganizationCollectionBase)Value).ParentOrganization = _budgetOrganizationBaseData.ORGKEY;
 				}
 				return (IBudgetOrganizationCollection)Value;
 			}
@@ -172,7 +172,7 @@ namespace Welririx.Budgeting
 					LoadByKey();
 				}
 				bool bChangeOccurred = false;
-				if ((string)(_budgetOrganizationBaseData.ORGDESC) != value)
+				if (_budgetOrganizationBaseData.ORGDESC != value)
 				{
 					_budgetOrganizationBaseData.SetDirty("ORGDESC");
 					bChangeOccurred = true;
@@ -206,7 +206,7 @@ namespace Welririx.Budgeting
 				Result oResult = base.GetChild("Welririx.Budgeting.OrganizationAuthorizationCollection", "OrganizationAuthorizations", ref Value);
 				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IOrganizationAuthorizationCollectionBase)((IOrganizationAuthorizationCollection)Value)).OrganizationHeirarchy = _budgetOrganizationBaseData.ORGKEY;
+					((IOrganizationAuthorizationCollectionBase)Value).OrganizationHeirarchy = _budgetOrganizationBaseData.ORGKEY;
 				}
 				return (IOrganizationAuthorizationCollection)Value;
 			}
@@ -275,7 +275,7 @@ namespace Welririx.Budgeting
 					LoadByKey();
 				}
 				bool bChangeOccurred = false;
-				if ((string)(_budgetOrganizationBaseData.ORGID) != value)
+				if (_budgetOrganizationBaseData.ORGID != value)
 				{
 					_budgetOrganizationBaseData.SetDirty("ORGID");
 					bChangeOccurred = true;
@@ -319,11 +319,11 @@ namespace Welririx.Budgeting
 				oResult = base.GetChild("Welririx.Budgeting.BudgetOrganization", "ParentOrganization", ref Value, true);
 				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IBudgetOrganizationBase)((IBudgetOrganization)Value)).OrganizationHeirarchyKey = _budgetOrganizationBaseData.PARENTKEY;
+					((IBudgetOrganizationBase)Value).OrganizationHeirarchyKey = _budgetOrganizationBaseData.PARENTKEY;
 				}
 				else if (Value != null)
 				{
-					_budgetOrganizationBaseData.PARENTKEY = ((IBudgetOrganizationBase)((IBudgetOrganization)Value)).OrganizationHeirarchyKey;
+					_budgetOrganizationBaseData.PARENTKEY = ((IBudgetOrganizationBase)Value).OrganizationHeirarchyKey;
 					this.InternalOnPropertyChanged("PARENTKEY", _budgetOrganizationBaseData.PARENTKEY);
 				}
 				return (IBudgetOrganization)Value;
@@ -777,7 +777,7 @@ namespace Welririx.Budgeting
 					}
 					if(value is string)
 					{
-						if((string)value != (string)(_budgetOrganizationBaseData.ADDBY))
+						if((string)value != _budgetOrganizationBaseData.ADDBY)
 						{
 							_budgetOrganizationBaseData.SetDirty("ADDBY");
 							_budgetOrganizationBaseData.ADDBY = (string)value;
@@ -804,7 +804,7 @@ namespace Welririx.Budgeting
 					}
 					if(value is System.DateTime)
 					{
-						if((System.DateTime)value != (System.DateTime)(_budgetOrganizationBaseData.ADDDTTM))
+						if((System.DateTime)value != _budgetOrganizationBaseData.ADDDTTM)
 						{
 							_budgetOrganizationBaseData.SetDirty("ADDDTTM");
 							_budgetOrganizationBaseData.ADDDTTM = (System.DateTime)value;
@@ -831,7 +831,7 @@ namespace Welririx.Budgeting
 					}
 					if(value is System.Int32)
 					{
-						if((System.Int32)value != (System.Int32)(_budgetOrganizationBaseData.BGTDFNKEY))
+						if((System.Int32)value != _budgetOrganizationBaseData.BGTDFNKEY)
 						{
 							_budgetOrganizationBaseData.SetDirty("BGTDFNKEY");
 							_budgetOrganizationBaseData.BGTDFNKEY = (System.Int32)value;
@@ -858,7 +858,7 @@ namespace Welririx.Budgeting
 					}
 					if(value is string)
 					{
-						if((string)value != (string)(_budgetOrganizationBaseData.MODBY))
+						if((string)value != _budgetOrganizationBaseData.MODBY)
 						{
 							_budgetOrganizationBaseData.SetDirty("MODBY");
 							_budgetOrganizationBaseData.MODBY = (string)value;
@@ -885,7 +885,7 @@ namespace Welririx.Budgeting
 					}
 					if(value is System.DateTime)
 					{
-						if((System.DateTime)value != (System.DateTime)(_budgetOrganizationBaseData.MODDTTM))
+						if((System.DateTime)value != _budgetOrganizationBaseData.MODDTTM)
 						{
 							_budgetOrganizationBaseData.SetDirty("MODDTTM");
 							_budgetOrganizationBaseData.MODDTTM = (System.DateTime)value;
@@ -912,7 +912,7 @@ namespace Welririx.Budgeting
 					}
 					if(value is string)
 					{
-						if((string)value != (string)(_budgetOrganizationBaseData.ORGDESC))
+						if((string)value != _budgetOrganizationBaseData.ORGDESC)
 						{
 							_budgetOrganizationBaseData.SetDirty("ORGDESC");
 							_budgetOrganizationBaseData.ORGDESC = (string)value;
@@ -939,7 +939,7 @@ namespace Welririx.Budgeting
 					}
 					if(value is string)
 					{
-						if((string)value != (string)(_budgetOrganizationBaseData.ORGID))
+						if((string)value != _budgetOrganizationBaseData.ORGID)
 						{
 							_budgetOrganizationBaseData.SetDirty("ORGID");
 							_budgetOrganizationBaseData.ORGID = (string)value;
@@ -962,7 +962,7 @@ namespace Welririx.Budgeting
 				case "ORGKEY":
 					if(value is System.Int32)
 					{
-						if((System.Int32)value != (System.Int32)(_budgetOrganizationBaseData.ORGKEY))
+						if((System.Int32)value != _budgetOrganizationBaseData.ORGKEY)
 						{
 							_budgetOrganizationBaseData.SetDirty("ORGKEY");
 							base.IsValid = false;
@@ -992,7 +992,7 @@ namespace Welririx.Budgeting
 					}
 					if(value is System.Int32)
 					{
-						if((System.Int32)value != (System.Int32)(_budgetOrganizationBaseData.PARENTKEY))
+						if((System.Int32)value != _budgetOrganizationBaseData.PARENTKEY)
 						{
 							_budgetOrganizationBaseData.SetDirty("PARENTKEY");
 							_budgetOrganizationBaseData.PARENTKEY = (System.Int32)value;

@@ -144,8 +144,7 @@ namespace Welririx.Budgeting {
                 Welririx.Core.Business.IComponent child = default(Welririx.Core.Business.IComponent);
                 Welririx.Core.Result defaultResult = base.GetChild("Welririx.Budgeting.AllocationCollection", "Allocations", out child);
                 if ((defaultResult[0].Code == Welririx.Core.ResultCode.REQUEST_ACCEPTED)) {
-                    IAllocationCollectionBase component = ((IAllocationCollectionBase)(((IAllocationCollection)(child))));
-                    component.BudgetCategory = this._categoryBaseData.CATKEY;
+                    ((IAllocationCollectionBase)(child)).BudgetCategory = this._categoryBaseData.CATKEY;
                 }
                 return ((IAllocationCollection)(child));
             }
@@ -167,17 +166,16 @@ namespace Welririx.Budgeting {
                 Welririx.Core.Result defaultResult = null;
                 Welririx.Core.Business.IComponent child = null;
                 if ((this._categoryBaseData.BGTDFNKEY == Welririx.Core.Business.NullDefault.IntDefault)) {
-                    this._categoryBaseData.BGTDFNKEY = ((int)(1));
+                    this._categoryBaseData.BGTDFNKEY = 1;
                     this._categoryBaseData.SetNotNull("BGTDFNKEY");
                 }
                 defaultResult = base.GetChild("Welririx.Budgeting.Budget", "BudgetDefinition", out child, true);
                 if ((defaultResult[0].Code == Welririx.Core.ResultCode.REQUEST_ACCEPTED)) {
-                    IBudgetBase component = ((IBudgetBase)(((IBudget)(child))));
-                    component.BudgetDefinitionKey = this._categoryBaseData.BGTDFNKEY;
+                    ((IBudgetBase)(child)).BudgetDefinitionKey = this._categoryBaseData.BGTDFNKEY;
                 }
                 else if ((child != null)) {
-                    this._categoryBaseData.BGTDFNKEY = ((IBudgetBase)(((IBudget)(child)))).BudgetDefinitionKey;
-                    base.InternalOnPropertyChanged("BGTDFNKEY", ((object)(this._categoryBaseData.BGTDFNKEY)));
+                    this._categoryBaseData.BGTDFNKEY = ((IBudgetBase)(child)).BudgetDefinitionKey;
+                    base.InternalOnPropertyChanged("BGTDFNKEY", this._categoryBaseData.BGTDFNKEY);
                 }
                 return ((IBudget)(child));
             }
@@ -196,7 +194,7 @@ namespace Welririx.Budgeting {
                 if (((value == null) 
                             || (((IBudgetBase)(value)).BudgetDefinitionKey == 0))) {
                     base.RemoveChild("Welririx.Budgeting.Budget", "BudgetDefinition");
-                    this._categoryBaseData.BGTDFNKEY = ((int)(1));
+                    this._categoryBaseData.BGTDFNKEY = 1;
                 }
                 else {
                     base.SetChild("Welririx.Budgeting.Budget", "BudgetDefinition", ((Welririx.Core.Business.IComponent)(value)));
@@ -204,7 +202,7 @@ namespace Welririx.Budgeting {
                 }
                 this._categoryBaseData.SetNotNull("BGTDFNKEY");
                 if (hasChanged) {
-                    base.InternalOnPropertyChanged("BGTDFNKEY", ((object)(this._categoryBaseData.BGTDFNKEY)));
+                    base.InternalOnPropertyChanged("BGTDFNKEY", this._categoryBaseData.BGTDFNKEY);
                 }
             }
         }
@@ -224,8 +222,7 @@ namespace Welririx.Budgeting {
                 Welririx.Core.Business.IComponent child = default(Welririx.Core.Business.IComponent);
                 Welririx.Core.Result defaultResult = base.GetChild("Welririx.Budgeting.CategoryCollection", "Categories", out child);
                 if ((defaultResult[0].Code == Welririx.Core.ResultCode.REQUEST_ACCEPTED)) {
-                    ICategoryCollectionBase component = ((ICategoryCollectionBase)(((ICategoryCollection)(child))));
-                    component.OwningCategory = this._categoryBaseData.CATKEY;
+                    ((ICategoryCollectionBase)(child)).OwningCategory = this._categoryBaseData.CATKEY;
                 }
                 return ((ICategoryCollection)(child));
             }
@@ -264,7 +261,7 @@ namespace Welririx.Budgeting {
                     this._categoryBaseData.CATID = value;
                 }
                 if (hasChanged) {
-                    base.InternalOnPropertyChanged("CATID", ((object)(this._categoryBaseData.CATID)));
+                    base.InternalOnPropertyChanged("CATID", this._categoryBaseData.CATID);
                 }
             }
         }
@@ -305,7 +302,7 @@ namespace Welririx.Budgeting {
                     base.NotifyParent();
                 }
                 if (hasChanged) {
-                    base.InternalOnPropertyChanged("CATKEY", ((object)(this._categoryBaseData.CATKEY)));
+                    base.InternalOnPropertyChanged("CATKEY", this._categoryBaseData.CATKEY);
                 }
             }
         }
@@ -344,7 +341,7 @@ namespace Welririx.Budgeting {
                     this._categoryBaseData.CATDESC = value;
                 }
                 if (hasChanged) {
-                    base.InternalOnPropertyChanged("CATDESC", ((object)(this._categoryBaseData.CATDESC)));
+                    base.InternalOnPropertyChanged("CATDESC", this._categoryBaseData.CATDESC);
                 }
             }
         }
@@ -366,17 +363,16 @@ namespace Welririx.Budgeting {
                 Welririx.Core.Result defaultResult = null;
                 Welririx.Core.Business.IComponent child = null;
                 if ((this._categoryBaseData.PARENTKEY == Welririx.Core.Business.NullDefault.IntDefault)) {
-                    this._categoryBaseData.PARENTKEY = ((int)(1));
+                    this._categoryBaseData.PARENTKEY = 1;
                     this._categoryBaseData.SetNotNull("PARENTKEY");
                 }
                 defaultResult = base.GetChild("Welririx.Budgeting.Category", "OwningCategory", out child, true);
                 if ((defaultResult[0].Code == Welririx.Core.ResultCode.REQUEST_ACCEPTED)) {
-                    ICategoryBase component = ((ICategoryBase)(((ICategory)(child))));
-                    component.CategoryKey = this._categoryBaseData.PARENTKEY;
+                    ((ICategoryBase)(child)).CategoryKey = this._categoryBaseData.PARENTKEY;
                 }
                 else if ((child != null)) {
-                    this._categoryBaseData.PARENTKEY = ((ICategoryBase)(((ICategory)(child)))).CategoryKey;
-                    base.InternalOnPropertyChanged("PARENTKEY", ((object)(this._categoryBaseData.PARENTKEY)));
+                    this._categoryBaseData.PARENTKEY = ((ICategoryBase)(child)).CategoryKey;
+                    base.InternalOnPropertyChanged("PARENTKEY", this._categoryBaseData.PARENTKEY);
                 }
                 return ((ICategory)(child));
             }
@@ -395,7 +391,7 @@ namespace Welririx.Budgeting {
                 if (((value == null) 
                             || (((ICategoryBase)(value)).CategoryKey == 0))) {
                     base.RemoveChild("Welririx.Budgeting.Category", "OwningCategory");
-                    this._categoryBaseData.PARENTKEY = ((int)(1));
+                    this._categoryBaseData.PARENTKEY = 1;
                 }
                 else {
                     base.SetChild("Welririx.Budgeting.Category", "OwningCategory", ((Welririx.Core.Business.IComponent)(value)));
@@ -403,7 +399,7 @@ namespace Welririx.Budgeting {
                 }
                 this._categoryBaseData.SetNotNull("PARENTKEY");
                 if (hasChanged) {
-                    base.InternalOnPropertyChanged("PARENTKEY", ((object)(this._categoryBaseData.PARENTKEY)));
+                    base.InternalOnPropertyChanged("PARENTKEY", this._categoryBaseData.PARENTKEY);
                 }
             }
         }
@@ -786,7 +782,7 @@ namespace Welririx.Budgeting {
                         if (((string)(value) != this._categoryBaseData.ADDBY)) {
                             this._categoryBaseData.SetDirty("ADDBY");
                             this._categoryBaseData.ADDBY = ((string)(value));
-                            base.InternalOnPropertyChanged("ADDBY", ((object)(this._categoryBaseData.ADDBY)));
+                            base.InternalOnPropertyChanged("ADDBY", this._categoryBaseData.ADDBY);
                         }
                         if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                             this._categoryBaseData.SetNull("ADDBY");
@@ -810,7 +806,7 @@ namespace Welririx.Budgeting {
                         if (((System.DateTime)(value) != this._categoryBaseData.ADDDTTM)) {
                             this._categoryBaseData.SetDirty("ADDDTTM");
                             this._categoryBaseData.ADDDTTM = ((System.DateTime)(value));
-                            base.InternalOnPropertyChanged("ADDDTTM", ((object)(this._categoryBaseData.ADDDTTM)));
+                            base.InternalOnPropertyChanged("ADDDTTM", this._categoryBaseData.ADDDTTM);
                         }
                         if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                             this._categoryBaseData.SetNull("ADDDTTM");
@@ -834,7 +830,7 @@ namespace Welririx.Budgeting {
                         if (((int)(value) != this._categoryBaseData.BGTDFNKEY)) {
                             this._categoryBaseData.SetDirty("BGTDFNKEY");
                             this._categoryBaseData.BGTDFNKEY = ((int)(value));
-                            base.InternalOnPropertyChanged("BGTDFNKEY", ((object)(this._categoryBaseData.BGTDFNKEY)));
+                            base.InternalOnPropertyChanged("BGTDFNKEY", this._categoryBaseData.BGTDFNKEY);
                         }
                         if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                             this._categoryBaseData.SetNull("BGTDFNKEY");
@@ -858,7 +854,7 @@ namespace Welririx.Budgeting {
                         if (((string)(value) != this._categoryBaseData.CATDESC)) {
                             this._categoryBaseData.SetDirty("CATDESC");
                             this._categoryBaseData.CATDESC = ((string)(value));
-                            base.InternalOnPropertyChanged("CATDESC", ((object)(this._categoryBaseData.CATDESC)));
+                            base.InternalOnPropertyChanged("CATDESC", this._categoryBaseData.CATDESC);
                         }
                         if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                             this._categoryBaseData.SetNull("CATDESC");
@@ -882,7 +878,7 @@ namespace Welririx.Budgeting {
                         if (((string)(value) != this._categoryBaseData.CATID)) {
                             this._categoryBaseData.SetDirty("CATID");
                             this._categoryBaseData.CATID = ((string)(value));
-                            base.InternalOnPropertyChanged("CATID", ((object)(this._categoryBaseData.CATID)));
+                            base.InternalOnPropertyChanged("CATID", this._categoryBaseData.CATID);
                         }
                         if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                             this._categoryBaseData.SetNull("CATID");
@@ -907,7 +903,7 @@ namespace Welririx.Budgeting {
                             this.IsLoaded = false;
                             this._categoryBaseData.CATKEY = ((int)(value));
                             base.NotifyParent();
-                            base.InternalOnPropertyChanged("CATKEY", ((object)(this._categoryBaseData.CATKEY)));
+                            base.InternalOnPropertyChanged("CATKEY", this._categoryBaseData.CATKEY);
                         }
                         if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                             this._categoryBaseData.SetNull("CATKEY");
@@ -931,7 +927,7 @@ namespace Welririx.Budgeting {
                         if (((string)(value) != this._categoryBaseData.MODBY)) {
                             this._categoryBaseData.SetDirty("MODBY");
                             this._categoryBaseData.MODBY = ((string)(value));
-                            base.InternalOnPropertyChanged("MODBY", ((object)(this._categoryBaseData.MODBY)));
+                            base.InternalOnPropertyChanged("MODBY", this._categoryBaseData.MODBY);
                         }
                         if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                             this._categoryBaseData.SetNull("MODBY");
@@ -955,7 +951,7 @@ namespace Welririx.Budgeting {
                         if (((System.DateTime)(value) != this._categoryBaseData.MODDTTM)) {
                             this._categoryBaseData.SetDirty("MODDTTM");
                             this._categoryBaseData.MODDTTM = ((System.DateTime)(value));
-                            base.InternalOnPropertyChanged("MODDTTM", ((object)(this._categoryBaseData.MODDTTM)));
+                            base.InternalOnPropertyChanged("MODDTTM", this._categoryBaseData.MODDTTM);
                         }
                         if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                             this._categoryBaseData.SetNull("MODDTTM");
@@ -979,7 +975,7 @@ namespace Welririx.Budgeting {
                         if (((int)(value) != this._categoryBaseData.PARENTKEY)) {
                             this._categoryBaseData.SetDirty("PARENTKEY");
                             this._categoryBaseData.PARENTKEY = ((int)(value));
-                            base.InternalOnPropertyChanged("PARENTKEY", ((object)(this._categoryBaseData.PARENTKEY)));
+                            base.InternalOnPropertyChanged("PARENTKEY", this._categoryBaseData.PARENTKEY);
                         }
                         if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                             this._categoryBaseData.SetNull("PARENTKEY");

@@ -46,7 +46,7 @@ namespace Welririx.Budgeting
 		#endregion CategoryBudgetLinkBase Constructor Declaration
 		{
 			m_sTableName = "CATBGTLINK";
-            KeyColumns.Add( new DBRef( (string) m_sTableName, "EXPNOKEY" ) );
+            KeyColumns.Add( new DBRef( m_sTableName, "EXPNOKEY" ) );
 			ParentLinkages.Add( new DBParentLinkage( "ALLOCKEY", 
 				 "ALLOCKEY", 
 			  	 "BGTALLOC" ) );
@@ -69,7 +69,7 @@ namespace Welririx.Budgeting
         #endregion CategoryBudgetLinkBase Serialization Constructor Declaration
         {
             m_sTableName = "CATBGTLINK";
-            KeyColumns.Add(new DBRef((string)m_sTableName, "EXPNOKEY"));
+            KeyColumns.Add(new DBRef(m_sTableName, "EXPNOKEY"));
             ParentLinkages.Add(new DBParentLinkage("ALLOCKEY",
                  "ALLOCKEY",
                   "BGTALLOC"));
@@ -120,12 +120,12 @@ namespace Welririx.Budgeting
 				oResult = this.GetChild( "Welririx.Budgeting.Allocation", "Allocation", ref oComponent, true);
 			    if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 			    {
-                    ((IAllocationBase)((IAllocation)oComponent)).AllocationKey = this._categoryBudgetLinkBaseData.ALLOCKEY;
+                    ((IAllocationBase)oComponent).AllocationKey = this._categoryBudgetLinkBaseData.ALLOCKEY;
                 }
                 else if (oComponent != null)
 				{        
 					// Assign the forward reference component values to the reference keys
-					this._categoryBudgetLinkBaseData.ALLOCKEY = ((IAllocationBase)((IAllocation)oComponent)).AllocationKey;
+					this._categoryBudgetLinkBaseData.ALLOCKEY = ((IAllocationBase)oComponent).AllocationKey;
 
                     this.InternalOnPropertyChanged("ALLOCKEY", this._categoryBudgetLinkBaseData.ALLOCKEY);
 				}
@@ -154,7 +154,7 @@ namespace Welririx.Budgeting
 				{                    
                     this.SetChild("Welririx.Budgeting.Allocation", "Allocation", (IComponent)value);
 					// Assign the HardReference Components values to the reference keys
-					this._categoryBudgetLinkBaseData.ALLOCKEY = ((IAllocationBase)((IAllocation)value)).AllocationKey;
+					this._categoryBudgetLinkBaseData.ALLOCKEY = ((IAllocationBase)value).AllocationKey;
 				}
                 this._categoryBudgetLinkBaseData.SetNotNull("ALLOCKEY");
                 
@@ -204,12 +204,12 @@ namespace Welririx.Budgeting
 				oResult = this.GetChild( "Welririx.Budgeting.Budget", "BudgetDefinition", ref oComponent, true);
 			    if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 			    {
-                    ((IBudgetBase)((IBudget)oComponent)).BudgetDefinitionKey = this._categoryBudgetLinkBaseData.BGTDFNKEY;
+                    ((IBudgetBase)oComponent).BudgetDefinitionKey = this._categoryBudgetLinkBaseData.BGTDFNKEY;
                 }
                 else if (oComponent != null)
 				{        
 					// Assign the forward reference component values to the reference keys
-					this._categoryBudgetLinkBaseData.BGTDFNKEY = ((IBudgetBase)((IBudget)oComponent)).BudgetDefinitionKey;
+					this._categoryBudgetLinkBaseData.BGTDFNKEY = ((IBudgetBase)oComponent).BudgetDefinitionKey;
 
                     this.InternalOnPropertyChanged("BGTDFNKEY", this._categoryBudgetLinkBaseData.BGTDFNKEY);
 				}
@@ -238,7 +238,7 @@ namespace Welririx.Budgeting
 				{                    
                     this.SetChild("Welririx.Budgeting.Budget", "BudgetDefinition", (IComponent)value);
 					// Assign the HardReference Components values to the reference keys
-					this._categoryBudgetLinkBaseData.BGTDFNKEY = ((IBudgetBase)((IBudget)value)).BudgetDefinitionKey;
+					this._categoryBudgetLinkBaseData.BGTDFNKEY = ((IBudgetBase)value).BudgetDefinitionKey;
 				}
                 this._categoryBudgetLinkBaseData.SetNotNull("BGTDFNKEY");
                 
@@ -288,12 +288,12 @@ namespace Welririx.Budgeting
 				oResult = this.GetChild( "Welririx.Resources.BudgetNumber", "BudgetNumber", ref oComponent, true);
 			    if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 			    {
-                    ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)oComponent)).BudgetNumberKey = this._categoryBudgetLinkBaseData.BGTNO;
+                    ((Welririx.Resources.IBudgetNumberBase)oComponent).BudgetNumberKey = this._categoryBudgetLinkBaseData.BGTNO;
                 }
                 else if (oComponent != null)
 				{        
 					// Assign the forward reference component values to the reference keys
-					this._categoryBudgetLinkBaseData.BGTNO = ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)oComponent)).BudgetNumberKey;
+					this._categoryBudgetLinkBaseData.BGTNO = ((Welririx.Resources.IBudgetNumberBase)oComponent).BudgetNumberKey;
 
                     this.InternalOnPropertyChanged("BGTNO", this._categoryBudgetLinkBaseData.BGTNO);
 				}
@@ -322,7 +322,7 @@ namespace Welririx.Budgeting
 				{                    
                     this.SetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", (IComponent)value);
 					// Assign the HardReference Components values to the reference keys
-					this._categoryBudgetLinkBaseData.BGTNO = ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)value)).BudgetNumberKey;
+					this._categoryBudgetLinkBaseData.BGTNO = ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey;
 				}
                 this._categoryBudgetLinkBaseData.SetNotNull("BGTNO");
                 
@@ -426,12 +426,12 @@ namespace Welririx.Budgeting
 				oResult = this.GetChild( "Welririx.Budgeting.Allocation", "SourceAllocation", ref oComponent, true);
 			    if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 			    {
-                    ((IAllocationBase)((IAllocation)oComponent)).AllocationKey = this._categoryBudgetLinkBaseData.SRCALLCKEY;
+                    ((IAllocationBase)oComponent).AllocationKey = this._categoryBudgetLinkBaseData.SRCALLCKEY;
                 }
                 else if (oComponent != null)
 				{        
 					// Assign the forward reference component values to the reference keys
-					this._categoryBudgetLinkBaseData.SRCALLCKEY = ((IAllocationBase)((IAllocation)oComponent)).AllocationKey;
+					this._categoryBudgetLinkBaseData.SRCALLCKEY = ((IAllocationBase)oComponent).AllocationKey;
 
                     this.InternalOnPropertyChanged("SRCALLCKEY", this._categoryBudgetLinkBaseData.SRCALLCKEY);
 				}
@@ -460,7 +460,7 @@ namespace Welririx.Budgeting
 				{                    
                     this.SetChild("Welririx.Budgeting.Allocation", "SourceAllocation", (IComponent)value);
 					// Assign the HardReference Components values to the reference keys
-					this._categoryBudgetLinkBaseData.SRCALLCKEY = ((IAllocationBase)((IAllocation)value)).AllocationKey;
+					this._categoryBudgetLinkBaseData.SRCALLCKEY = ((IAllocationBase)value).AllocationKey;
 				}
                 this._categoryBudgetLinkBaseData.SetNotNull("SRCALLCKEY");
                 

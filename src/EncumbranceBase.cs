@@ -333,7 +333,7 @@ namespace Welririx.Budgeting
 
                 if (_encumbranceBaseData.BGTNO == NullDefault.IntDefault)
                 {
-                    _encumbranceBaseData.BGTNO = (Int32) 1;
+                    _encumbranceBaseData.BGTNO = 1;
                     _encumbranceBaseData.SetNotNull("BGTNO");
                 }
 
@@ -378,7 +378,7 @@ namespace Welririx.Budgeting
                     RemoveChild("Welririx.Resources.BudgetNumber", "BudgetNumber");
 
                     // set default values since we are removing the child
-                    _encumbranceBaseData.BGTNO = (Int32) 1;
+                    _encumbranceBaseData.BGTNO = 1;
                 }
                 else
                 {

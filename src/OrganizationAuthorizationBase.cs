@@ -503,7 +503,7 @@ namespace Welririx.Budgeting
                                    "BudgetDefinition"})));
                oResult = oResult.Add(rsChild);
             }
-            else if (IsDirty("BGTDFNKEY") && !((bool)((Welririx.Core.Business.IComponent)(this.BudgetDefinition)).IsEffective) && ((bool)((Welririx.Core.Business.IComponent)(this.BudgetDefinition)).IsLoaded))
+            else if (IsDirty("BGTDFNKEY") && !((Welririx.Core.Business.IComponent)(this.BudgetDefinition)).IsEffective && ((Welririx.Core.Business.IComponent)(this.BudgetDefinition)).IsLoaded)
             {
                oResult = oResult.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] {
                                    "BudgetDefinition"})));
@@ -523,7 +523,7 @@ namespace Welririx.Budgeting
                                    "Employee"})));
                oResult = oResult.Add(rsChild);
             }
-            else if (IsDirty("EMPID") && !((bool)((Welririx.Core.Business.IComponent)(this.Employee)).IsEffective) && ((bool)((Welririx.Core.Business.IComponent)(this.Employee)).IsLoaded))
+            else if (IsDirty("EMPID") && !((Welririx.Core.Business.IComponent)(this.Employee)).IsEffective && ((Welririx.Core.Business.IComponent)(this.Employee)).IsLoaded)
             {
                oResult = oResult.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] {
                                    "Employee"})));
@@ -543,7 +543,7 @@ namespace Welririx.Budgeting
                                    "OrganizationHeirarchy"})));
                oResult = oResult.Add(rsChild);
             }
-            else if (IsDirty("ORGKEY") && !((bool)((Welririx.Core.Business.IComponent)(this.OrganizationHeirarchy)).IsEffective) && ((bool)((Welririx.Core.Business.IComponent)(this.OrganizationHeirarchy)).IsLoaded))
+            else if (IsDirty("ORGKEY") && !((Welririx.Core.Business.IComponent)(this.OrganizationHeirarchy)).IsEffective && ((Welririx.Core.Business.IComponent)(this.OrganizationHeirarchy)).IsLoaded)
             {
                oResult = oResult.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] {
                                    "OrganizationHeirarchy"})));

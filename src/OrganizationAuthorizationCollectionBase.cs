@@ -346,7 +346,7 @@ namespace Welririx.Budgeting
 							base.InternalOnPropertyChanged("BGTDFNKEY", _organizationAuthorizationBaseData.BGTDFNKEY);
 							if (Component.IsEmptyValue(value))
 							{
-								this.SetDataValue("ORGACCESSKEY", (System.Int32)NullDefault.IntDefault);//have to make sure the cursor is reprocessed for the above change
+								this.SetDataValue("ORGACCESSKEY", NullDefault.IntDefault);//have to make sure the cursor is reprocessed for the above change
 							}
 						}
 						if (Component.IsEmptyValue(value))
@@ -380,7 +380,7 @@ namespace Welririx.Budgeting
 							base.InternalOnPropertyChanged("EMPID", _organizationAuthorizationBaseData.EMPID);
 							if (Component.IsEmptyValue(value))
 							{
-								this.SetDataValue("ORGACCESSKEY", (System.Int32)NullDefault.IntDefault);//have to make sure the cursor is reprocessed for the above change
+								this.SetDataValue("ORGACCESSKEY", NullDefault.IntDefault);//have to make sure the cursor is reprocessed for the above change
 							}
 						}
 						if (Component.IsEmptyValue(value))
@@ -442,7 +442,7 @@ namespace Welririx.Budgeting
 							base.InternalOnPropertyChanged("ORGKEY", _organizationAuthorizationBaseData.ORGKEY);
 							if (Component.IsEmptyValue(value))
 							{
-								this.SetDataValue("ORGACCESSKEY", (System.Int32)NullDefault.IntDefault);//have to make sure the cursor is reprocessed for the above change
+								this.SetDataValue("ORGACCESSKEY", NullDefault.IntDefault);//have to make sure the cursor is reprocessed for the above change
 							}
 						}
 						if (Component.IsEmptyValue(value))
