@@ -757,11 +757,11 @@ namespace Welririx.Budgeting
 					_allocationHistoryBaseData.SetNotNull("BGTHISTKEY");
 					_allocationHistoryBaseData.BGTHISTKEY = value;
 				}
-				if(bPropIsDirty)
+				if(bMarkedDirty)
 				{
 					NotifyParent();
 				}
-				if(bMarkedDirty)
+				if(bPropIsDirty)
 				{
 					InternalOnPropertyChanged("BGTHISTKEY", _allocationHistoryBaseData.BGTHISTKEY);
 				}

@@ -357,7 +357,7 @@ namespace Welririx.Budgeting
            
 			set	
 			{   
-				bool bChildNotification = false;
+				bool bNotifyParent = false;
                 bool bDirty = false;
                 
 				// ReAssign the old key
@@ -367,7 +367,7 @@ namespace Welririx.Budgeting
                     bDirty = true;
 					this.IsValid = false;	
 					this.IsLoaded = false;
-					bChildNotification = true;
+					bNotifyParent = true;
 				}
 				
 				// Assign the value
@@ -382,7 +382,7 @@ namespace Welririx.Budgeting
 					this._categoryBudgetLinkBaseData.EXPNOKEY = value;
 				}
 
-				if (bChildNotification) 
+				if (bNotifyParent) 
 					NotifyParent();
 
                 if (bDirty)

@@ -487,13 +487,13 @@ namespace Welririx.Budgeting
                     _encumbranceBaseData.JOURNALKEY = value;
                 }
 
-                if (CompChange)
+                if (KeyChange)
                 {
                     // notify the parent to update its map cache
                     this.NotifyParent();
                 }
 
-                if (KeyChange)
+                if (CompChange)
                 {
                     this.InternalOnPropertyChanged("JOURNALKEY", _encumbranceBaseData.JOURNALKEY);
                 }
