@@ -719,7 +719,7 @@ namespace Welririx.Budgeting {
         /// the pool will be populated with the relationship items.</param>
         /// <returns>Process result</returns>
         public static Result GetFKRelationships(ref RelationPool oFKRelationships) {
-            Result sResult = Result.Success;
+            Result oResult = Result.Success;
 
             if (!oFKRelationships.ContainsKey("FK_BGTALLOC_CATKEY1")) {
                 CRelation oFKrel = new CRelation();
@@ -761,7 +761,7 @@ namespace Welririx.Budgeting {
                 oFKrel.CommonID = "Allocations";
                 oFKRelationships.Add("FK_BGTALLOC_ORGKEY1", oFKrel);
             }
-            return sResult;
+            return oResult;
         }
 
         /// <summary> 
@@ -774,7 +774,7 @@ namespace Welririx.Budgeting {
         /// </summary>
         public static Result GetSchemaTable(out SchemaTable oTable) {
 
-            Result sResult = Result.Success;
+            Result oResult = Result.Success;
 
             if (m_SchemaTable == null) {
                 lock (m_SchemaTableSync) {
@@ -946,7 +946,7 @@ namespace Welririx.Budgeting {
 
             // Return value
             oTable = m_SchemaTable;
-            return sResult;
+            return oResult;
         }
 
         /// <summary>
@@ -982,19 +982,19 @@ namespace Welririx.Budgeting {
         /// <returns>Process result</returns>
         protected override Result GetTheSchemaTable(out SchemaTable oTable) {
 
-            Result sResult = Result.Success;
+            Result oResult = Result.Success;
 
             // Initialize results
             oTable = null;
 
             // Append this components schema to that of the derived component
-            sResult = GetSchemaTable(out oTable);
+            oResult = GetSchemaTable(out oTable);
 
-            if (sResult.IsSuccess) {
-                sResult = AppendParentClassColumnsToSchema(ref oTable);
+            if (oResult.IsSuccess) {
+                oResult = AppendParentClassColumnsToSchema(ref oTable);
             }
 
-            return sResult;
+            return oResult;
         }
 
         /// <summary>

@@ -65,13 +65,13 @@ namespace Welririx.Budgeting
 		{
 			get
 			{
-				IComponent Value = null;
-				Result oResult = base.GetChild("Welririx.Budgeting.AllocationCollection", "Allocations", ref Value);
+				IComponent oChild = null;
+				Result oResult = base.GetChild("Welririx.Budgeting.AllocationCollection", "Allocations", ref oChild);
 				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IAllocationCollectionBase)Value).OrganizationHeirarchy = _budgetOrganizationBaseData.ORGKEY;
+					((IAllocationCollectionBase)oChild).OrganizationHeirarchy = _budgetOrganizationBaseData.ORGKEY;
 				}
-				return (IAllocationCollection)Value;
+				return (IAllocationCollection)oChild;
 			}
 		}
 
@@ -87,23 +87,23 @@ namespace Welririx.Budgeting
 					LoadByKey();
 				}
 				Result oResult = null;
-				IComponent Value = null;
+				IComponent oChild = null;
 				if (_budgetOrganizationBaseData.BGTDFNKEY == NullDefault.IntDefault)
 				{
 					_budgetOrganizationBaseData.BGTDFNKEY = 1;
 					_budgetOrganizationBaseData.SetNotNull("BGTDFNKEY");
 				}
-				oResult = base.GetChild("Welririx.Budgeting.Budget", "BudgetDefinition", ref Value, true);
+				oResult = base.GetChild("Welririx.Budgeting.Budget", "BudgetDefinition", ref oChild, true);
 				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IBudgetBase)Value).BudgetDefinitionKey = _budgetOrganizationBaseData.BGTDFNKEY;
+					((IBudgetBase)oChild).BudgetDefinitionKey = _budgetOrganizationBaseData.BGTDFNKEY;
 				}
-				else if (Value != null)
+				else if (oChild != null)
 				{
-					_budgetOrganizationBaseData.BGTDFNKEY = ((IBudgetBase)Value).BudgetDefinitionKey;
+					_budgetOrganizationBaseData.BGTDFNKEY = ((IBudgetBase)oChild).BudgetDefinitionKey;
 					this.InternalOnPropertyChanged(@"BGTDFNKEY", _budgetOrganizationBaseData.BGTDFNKEY);
 				}
-				return (IBudget)Value;
+				return (IBudget)oChild;
 			}
 			set
 			{
@@ -142,13 +142,13 @@ namespace Welririx.Budgeting
 		{
 			get
 			{
-				IComponent Value = null;
-				Result oResult = base.GetChild("Welririx.Budgeting.BudgetOrganizationCollection", "BudgetOrganizations", ref Value);
+				IComponent oChild = null;
+				Result oResult = base.GetChild("Welririx.Budgeting.BudgetOrganizationCollection", "BudgetOrganizations", ref oChild);
 				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IBudgetOrganizationCollectionBase)Value).ParentOrganization = _budgetOrganizationBaseData.ORGKEY;
+					((IBudgetOrganizationCollectionBase)oChild).ParentOrganization = _budgetOrganizationBaseData.ORGKEY;
 				}
-				return (IBudgetOrganizationCollection)Value;
+				return (IBudgetOrganizationCollection)oChild;
 			}
 		}
 
@@ -202,13 +202,13 @@ namespace Welririx.Budgeting
 		{
 			get
 			{
-				IComponent Value = null;
-				Result oResult = base.GetChild("Welririx.Budgeting.OrganizationAuthorizationCollection", "OrganizationAuthorizations", ref Value);
+				IComponent oChild = null;
+				Result oResult = base.GetChild("Welririx.Budgeting.OrganizationAuthorizationCollection", "OrganizationAuthorizations", ref oChild);
 				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IOrganizationAuthorizationCollectionBase)Value).OrganizationHeirarchy = _budgetOrganizationBaseData.ORGKEY;
+					((IOrganizationAuthorizationCollectionBase)oChild).OrganizationHeirarchy = _budgetOrganizationBaseData.ORGKEY;
 				}
-				return (IOrganizationAuthorizationCollection)Value;
+				return (IOrganizationAuthorizationCollection)oChild;
 			}
 		}
 
@@ -310,23 +310,23 @@ namespace Welririx.Budgeting
 					LoadByKey();
 				}
 				Result oResult = null;
-				IComponent Value = null;
+				IComponent oChild = null;
 				if (_budgetOrganizationBaseData.PARENTKEY == NullDefault.IntDefault)
 				{
 					_budgetOrganizationBaseData.PARENTKEY = 1;
 					_budgetOrganizationBaseData.SetNotNull("PARENTKEY");
 				}
-				oResult = base.GetChild("Welririx.Budgeting.BudgetOrganization", "ParentOrganization", ref Value, true);
+				oResult = base.GetChild("Welririx.Budgeting.BudgetOrganization", "ParentOrganization", ref oChild, true);
 				if (oResult[0].Code == ResultCode.REQUEST_ACCEPTED)
 				{
-					((IBudgetOrganizationBase)Value).OrganizationHeirarchyKey = _budgetOrganizationBaseData.PARENTKEY;
+					((IBudgetOrganizationBase)oChild).OrganizationHeirarchyKey = _budgetOrganizationBaseData.PARENTKEY;
 				}
-				else if (Value != null)
+				else if (oChild != null)
 				{
-					_budgetOrganizationBaseData.PARENTKEY = ((IBudgetOrganizationBase)Value).OrganizationHeirarchyKey;
+					_budgetOrganizationBaseData.PARENTKEY = ((IBudgetOrganizationBase)oChild).OrganizationHeirarchyKey;
 					this.InternalOnPropertyChanged("PARENTKEY", _budgetOrganizationBaseData.PARENTKEY);
 				}
-				return (IBudgetOrganization)Value;
+				return (IBudgetOrganization)oChild;
 			}
 			set
 			{
@@ -475,7 +475,7 @@ namespace Welririx.Budgeting
 		/// <returns>The data specified by the name parameter, as an object.</returns>
 		public override object GetDataValue(string name)
 		{
-			object _return = null;
+			object oValue = null;
 			switch (name.ToUpper())
 			{
 				case "ADDBY":
@@ -483,65 +483,65 @@ namespace Welririx.Budgeting
 					{
 						LoadByKey();
 					}
-					_return = _budgetOrganizationBaseData.ADDBY;
+					oValue = _budgetOrganizationBaseData.ADDBY;
 					break;
 				case "ADDDTTM":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					_return = _budgetOrganizationBaseData.ADDDTTM;
+					oValue = _budgetOrganizationBaseData.ADDDTTM;
 					break;
 				case "BGTDFNKEY":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					_return = _budgetOrganizationBaseData.BGTDFNKEY;
+					oValue = _budgetOrganizationBaseData.BGTDFNKEY;
 					break;
 				case "MODBY":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					_return = _budgetOrganizationBaseData.MODBY;
+					oValue = _budgetOrganizationBaseData.MODBY;
 					break;
 				case "MODDTTM":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					_return = _budgetOrganizationBaseData.MODDTTM;
+					oValue = _budgetOrganizationBaseData.MODDTTM;
 					break;
 				case "ORGDESC":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					_return = _budgetOrganizationBaseData.ORGDESC;
+					oValue = _budgetOrganizationBaseData.ORGDESC;
 					break;
 				case "ORGID":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					_return = _budgetOrganizationBaseData.ORGID;
+					oValue = _budgetOrganizationBaseData.ORGID;
 					break;
 				case "ORGKEY":
-					_return = _budgetOrganizationBaseData.ORGKEY;
+					oValue = _budgetOrganizationBaseData.ORGKEY;
 					break;
 				case "PARENTKEY":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					_return = _budgetOrganizationBaseData.PARENTKEY;
+					oValue = _budgetOrganizationBaseData.PARENTKEY;
 					break;
 				default:
-					_return = base.GetDataValue(name);
+					oValue = base.GetDataValue(name);
 					break;
 			}
-			return _return;
+			return oValue;
 		}
 
 		/// <summary>
@@ -551,7 +551,7 @@ namespace Welririx.Budgeting
 		/// <returns>Success or failure depending on whether any errors occur while getting the relationships.</returns>
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result _result = Result.Success;
+			Result oResult = Result.Success;
 			if (!oFKRelationships.ContainsKey("FK_BGTORG_BGTDFNKEY1"))
 			{
 				CRelation oRelation = new CRelation();
@@ -574,7 +574,7 @@ namespace Welririx.Budgeting
 				oRelation.CommonID="BudgetOrganizations";
 				oFKRelationships.Add("FK_BGTORG_PARENTKEY1", oRelation);
 			}
-			return _result;
+			return oResult;
 		}
 
 		/// <summary>
@@ -584,7 +584,7 @@ namespace Welririx.Budgeting
 		/// <returns>SUCCESS</returns>
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result _result = Result.Success;
+			Result oResult = Result.Success;
 			lock(m_SchemaTableSync)
 			{
 				if (m_SchemaTable == null)
@@ -598,127 +598,127 @@ namespace Welririx.Budgeting
 					oTable.Moniker = "Welririx.Budgeting.BudgetOrganization";
 					oTable.TableType = TableType.Form;
 
-					SchemaColumn _schemaColumn0 = new SchemaColumn();
-					_schemaColumn0.Name="ADDBY";
-					_schemaColumn0.CommonID="AddedBy";
-					_schemaColumn0.DataType="V";
-					_schemaColumn0.ParentObject=oTable;
-					_schemaColumn0.Length=30;
-					_schemaColumn0.UseSearchOrder=0;
-					_schemaColumn0.ShowSearchOrder=0;
-					_schemaColumn0.DefaultValue="";
-					_schemaColumn0.HasCheckConstraint = false;
-					oTable.Columns.Add("ADDBY", _schemaColumn0);
+					SchemaColumn oColADDBY = new SchemaColumn();
+					oColADDBY.Name="ADDBY";
+					oColADDBY.CommonID="AddedBy";
+					oColADDBY.DataType="V";
+					oColADDBY.ParentObject=oTable;
+					oColADDBY.Length=30;
+					oColADDBY.UseSearchOrder=0;
+					oColADDBY.ShowSearchOrder=0;
+					oColADDBY.DefaultValue="";
+					oColADDBY.HasCheckConstraint = false;
+					oTable.Columns.Add("ADDBY", oColADDBY);
 
-					SchemaColumn _schemaColumn1 = new SchemaColumn();
-					_schemaColumn1.Name="ADDDTTM";
-					_schemaColumn1.CommonID="AddedDateTime";
-					_schemaColumn1.DataType="T";
-					_schemaColumn1.ParentObject=oTable;
-					_schemaColumn1.Length=0;
-					_schemaColumn1.UseSearchOrder=0;
-					_schemaColumn1.ShowSearchOrder=0;
-					_schemaColumn1.DefaultValue="GETDATE()";
-					_schemaColumn1.HasCheckConstraint = false;
-					oTable.Columns.Add("ADDDTTM", _schemaColumn1);
+					SchemaColumn oColADDDTTM = new SchemaColumn();
+					oColADDDTTM.Name="ADDDTTM";
+					oColADDDTTM.CommonID="AddedDateTime";
+					oColADDDTTM.DataType="T";
+					oColADDDTTM.ParentObject=oTable;
+					oColADDDTTM.Length=0;
+					oColADDDTTM.UseSearchOrder=0;
+					oColADDDTTM.ShowSearchOrder=0;
+					oColADDDTTM.DefaultValue="GETDATE()";
+					oColADDDTTM.HasCheckConstraint = false;
+					oTable.Columns.Add("ADDDTTM", oColADDDTTM);
 
-					SchemaColumn _schemaColumn2 = new SchemaColumn();
-					_schemaColumn2.Name="BGTDFNKEY";
-					_schemaColumn2.CommonID="BudgetDefinition";
-					_schemaColumn2.DataType="I";
-					_schemaColumn2.ParentObject=oTable;
-					_schemaColumn2.Length=0;
-					_schemaColumn2.UseSearchOrder=0;
-					_schemaColumn2.ShowSearchOrder=0;
-					_schemaColumn2.DefaultValue="1";
-					_schemaColumn2.HasCheckConstraint = false;
-					_schemaColumn2.FKey = "Budgeting.BGTDEFN";
-					_schemaColumn2.FKeyAsCommonID = "Budgeting.Budget";
-					_schemaColumn2.FKeyColName = "BGTDFNKEY";
-					oTable.Columns.Add("BGTDFNKEY", _schemaColumn2);
+					SchemaColumn oColBGTDFNKEY = new SchemaColumn();
+					oColBGTDFNKEY.Name="BGTDFNKEY";
+					oColBGTDFNKEY.CommonID="BudgetDefinition";
+					oColBGTDFNKEY.DataType="I";
+					oColBGTDFNKEY.ParentObject=oTable;
+					oColBGTDFNKEY.Length=0;
+					oColBGTDFNKEY.UseSearchOrder=0;
+					oColBGTDFNKEY.ShowSearchOrder=0;
+					oColBGTDFNKEY.DefaultValue="1";
+					oColBGTDFNKEY.HasCheckConstraint = false;
+					oColBGTDFNKEY.FKey = "Budgeting.BGTDEFN";
+					oColBGTDFNKEY.FKeyAsCommonID = "Budgeting.Budget";
+					oColBGTDFNKEY.FKeyColName = "BGTDFNKEY";
+					oTable.Columns.Add("BGTDFNKEY", oColBGTDFNKEY);
 
-					SchemaColumn _schemaColumn3 = new SchemaColumn();
-					_schemaColumn3.Name="MODBY";
-					_schemaColumn3.CommonID="LastModifiedBy";
-					_schemaColumn3.DataType="V";
-					_schemaColumn3.ParentObject=oTable;
-					_schemaColumn3.Length=30;
-					_schemaColumn3.UseSearchOrder=0;
-					_schemaColumn3.ShowSearchOrder=0;
-					_schemaColumn3.DefaultValue="";
-					_schemaColumn3.HasCheckConstraint = false;
-					oTable.Columns.Add("MODBY", _schemaColumn3);
+					SchemaColumn oColMODBY = new SchemaColumn();
+					oColMODBY.Name="MODBY";
+					oColMODBY.CommonID="LastModifiedBy";
+					oColMODBY.DataType="V";
+					oColMODBY.ParentObject=oTable;
+					oColMODBY.Length=30;
+					oColMODBY.UseSearchOrder=0;
+					oColMODBY.ShowSearchOrder=0;
+					oColMODBY.DefaultValue="";
+					oColMODBY.HasCheckConstraint = false;
+					oTable.Columns.Add("MODBY", oColMODBY);
 
-					SchemaColumn _schemaColumn4 = new SchemaColumn();
-					_schemaColumn4.Name="MODDTTM";
-					_schemaColumn4.CommonID="LastModifiedDateTime";
-					_schemaColumn4.DataType="T";
-					_schemaColumn4.ParentObject=oTable;
-					_schemaColumn4.Length=0;
-					_schemaColumn4.UseSearchOrder=0;
-					_schemaColumn4.ShowSearchOrder=0;
-					_schemaColumn4.DefaultValue="";
-					_schemaColumn4.HasCheckConstraint = false;
-					oTable.Columns.Add("MODDTTM", _schemaColumn4);
+					SchemaColumn oColMODDTTM = new SchemaColumn();
+					oColMODDTTM.Name="MODDTTM";
+					oColMODDTTM.CommonID="LastModifiedDateTime";
+					oColMODDTTM.DataType="T";
+					oColMODDTTM.ParentObject=oTable;
+					oColMODDTTM.Length=0;
+					oColMODDTTM.UseSearchOrder=0;
+					oColMODDTTM.ShowSearchOrder=0;
+					oColMODDTTM.DefaultValue="";
+					oColMODDTTM.HasCheckConstraint = false;
+					oTable.Columns.Add("MODDTTM", oColMODDTTM);
 
-					SchemaColumn _schemaColumn5 = new SchemaColumn();
-					_schemaColumn5.Name="ORGDESC";
-					_schemaColumn5.CommonID="Organization";
-					_schemaColumn5.DataType="V";
-					_schemaColumn5.ParentObject=oTable;
-					_schemaColumn5.Length=300;
-					_schemaColumn5.UseSearchOrder=0;
-					_schemaColumn5.ShowSearchOrder=0;
-					_schemaColumn5.DefaultValue="";
-					_schemaColumn5.HasCheckConstraint = false;
-					oTable.Columns.Add("ORGDESC", _schemaColumn5);
+					SchemaColumn oColORGDESC = new SchemaColumn();
+					oColORGDESC.Name="ORGDESC";
+					oColORGDESC.CommonID="Organization";
+					oColORGDESC.DataType="V";
+					oColORGDESC.ParentObject=oTable;
+					oColORGDESC.Length=300;
+					oColORGDESC.UseSearchOrder=0;
+					oColORGDESC.ShowSearchOrder=0;
+					oColORGDESC.DefaultValue="";
+					oColORGDESC.HasCheckConstraint = false;
+					oTable.Columns.Add("ORGDESC", oColORGDESC);
 
-					SchemaColumn _schemaColumn6 = new SchemaColumn();
-					_schemaColumn6.Name="ORGKEY";
-					_schemaColumn6.CommonID="OrganizationHeirarchyKey";
-					_schemaColumn6.DataType="I";
-					_schemaColumn6.ParentObject=oTable;
-					_schemaColumn6.Length=0;
-					_schemaColumn6.UseSearchOrder=0;
-					_schemaColumn6.ShowSearchOrder=0;
-					_schemaColumn6.DefaultValue="";
-					_schemaColumn6.HasCheckConstraint = false;
-					_schemaColumn6.Key = "PRIMARY";
-					_schemaColumn6.RefTable = "ZEQ_BGTORG";
+					SchemaColumn oColORGKEY = new SchemaColumn();
+					oColORGKEY.Name="ORGKEY";
+					oColORGKEY.CommonID="OrganizationHeirarchyKey";
+					oColORGKEY.DataType="I";
+					oColORGKEY.ParentObject=oTable;
+					oColORGKEY.Length=0;
+					oColORGKEY.UseSearchOrder=0;
+					oColORGKEY.ShowSearchOrder=0;
+					oColORGKEY.DefaultValue="";
+					oColORGKEY.HasCheckConstraint = false;
+					oColORGKEY.Key = "PRIMARY";
+					oColORGKEY.RefTable = "ZEQ_BGTORG";
 					oTable.PrimaryKeyColl.Add("ORGKEY");
-					oTable.Columns.Add("ORGKEY", _schemaColumn6);
+					oTable.Columns.Add("ORGKEY", oColORGKEY);
 
-					SchemaColumn _schemaColumn7 = new SchemaColumn();
-					_schemaColumn7.Name="ORGID";
-					_schemaColumn7.CommonID="OrganizationID";
-					_schemaColumn7.DataType="V";
-					_schemaColumn7.ParentObject=oTable;
-					_schemaColumn7.Length=20;
-					_schemaColumn7.UseSearchOrder=0;
-					_schemaColumn7.ShowSearchOrder=0;
-					_schemaColumn7.DefaultValue="";
-					_schemaColumn7.HasCheckConstraint = false;
-					oTable.Columns.Add("ORGID", _schemaColumn7);
+					SchemaColumn oColORGID = new SchemaColumn();
+					oColORGID.Name="ORGID";
+					oColORGID.CommonID="OrganizationID";
+					oColORGID.DataType="V";
+					oColORGID.ParentObject=oTable;
+					oColORGID.Length=20;
+					oColORGID.UseSearchOrder=0;
+					oColORGID.ShowSearchOrder=0;
+					oColORGID.DefaultValue="";
+					oColORGID.HasCheckConstraint = false;
+					oTable.Columns.Add("ORGID", oColORGID);
 
-					SchemaColumn _schemaColumn8 = new SchemaColumn();
-					_schemaColumn8.Name="PARENTKEY";
-					_schemaColumn8.CommonID="ParentOrganization";
-					_schemaColumn8.DataType="I";
-					_schemaColumn8.ParentObject=oTable;
-					_schemaColumn8.Length=0;
-					_schemaColumn8.UseSearchOrder=0;
-					_schemaColumn8.ShowSearchOrder=0;
-					_schemaColumn8.DefaultValue="1";
-					_schemaColumn8.HasCheckConstraint = false;
-					_schemaColumn8.FKey = "Budgeting.BGTORG";
-					_schemaColumn8.FKeyAsCommonID = "Budgeting.BudgetOrganization";
-					_schemaColumn8.FKeyColName = "ORGKEY";
-					oTable.Columns.Add("PARENTKEY", _schemaColumn8);
+					SchemaColumn oColPARENTKEY = new SchemaColumn();
+					oColPARENTKEY.Name="PARENTKEY";
+					oColPARENTKEY.CommonID="ParentOrganization";
+					oColPARENTKEY.DataType="I";
+					oColPARENTKEY.ParentObject=oTable;
+					oColPARENTKEY.Length=0;
+					oColPARENTKEY.UseSearchOrder=0;
+					oColPARENTKEY.ShowSearchOrder=0;
+					oColPARENTKEY.DefaultValue="1";
+					oColPARENTKEY.HasCheckConstraint = false;
+					oColPARENTKEY.FKey = "Budgeting.BGTORG";
+					oColPARENTKEY.FKeyAsCommonID = "Budgeting.BudgetOrganization";
+					oColPARENTKEY.FKeyColName = "ORGKEY";
+					oTable.Columns.Add("PARENTKEY", oColPARENTKEY);
 					m_SchemaTable = oTable;
 				}
 			}
 			oTable = m_SchemaTable;
-			return _result;
+			return oResult;
 		}
 
 		/// <summary>
@@ -1060,38 +1060,38 @@ namespace Welririx.Budgeting
 			/// <returns>The ordinal value of the given name.</returns>
 			public override int GetColumnIndex(string name)
 			{
-				int _return = -1;
+				int oValue = -1;
 				switch (name.ToUpper())
 				{
 					case "ADDBY":
-						_return = 0;
+						oValue = 0;
 						break;
 					case "ADDDTTM":
-						_return = 1;
+						oValue = 1;
 						break;
 					case "BGTDFNKEY":
-						_return = 2;
+						oValue = 2;
 						break;
 					case "MODBY":
-						_return = 3;
+						oValue = 3;
 						break;
 					case "MODDTTM":
-						_return = 4;
+						oValue = 4;
 						break;
 					case "ORGDESC":
-						_return = 5;
+						oValue = 5;
 						break;
 					case "ORGID":
-						_return = 6;
+						oValue = 6;
 						break;
 					case "ORGKEY":
-						_return = 7;
+						oValue = 7;
 						break;
 					case "PARENTKEY":
-						_return = 8;
+						oValue = 8;
 						break;
 				}
-				return _return;
+				return oValue;
 			}
 
 			/// <summary>

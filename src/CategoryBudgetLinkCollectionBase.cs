@@ -272,7 +272,7 @@ namespace Welririx.Budgeting {
     /// <param name="name">The name.</param>
     /// <param name="value">The value.</param>
     public override Result SetDataValue(string name, object value) {
-      Result teResult = Result.Success;
+      Result oResult = Result.Success;
       switch(name.ToUpper()) {
         case "ALLOCKEY":
           if(CanAutoLoad(name)) { LoadByKey(); }
@@ -288,7 +288,7 @@ namespace Welririx.Budgeting {
               _categoryBudgetLinkBaseData.SetNotNull("ALLOCKEY");
             }
           } else {
-            teResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+            oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
         case "BGTDFNKEY":
@@ -305,7 +305,7 @@ namespace Welririx.Budgeting {
               _categoryBudgetLinkBaseData.SetNotNull("BGTDFNKEY");
             }
           } else {
-            teResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+            oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
         case "BGTNO":
@@ -322,7 +322,7 @@ namespace Welririx.Budgeting {
               _categoryBudgetLinkBaseData.SetNotNull("BGTNO");
             }
           } else {
-            teResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+            oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
         case "EXPNOKEY":
@@ -341,7 +341,7 @@ namespace Welririx.Budgeting {
               _categoryBudgetLinkBaseData.SetNotNull("EXPNOKEY");
             }
           } else {
-            teResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+            oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
         case "SRCALLCKEY":
@@ -358,14 +358,14 @@ namespace Welririx.Budgeting {
               _categoryBudgetLinkBaseData.SetNotNull("SRCALLCKEY");
             }
           } else {
-            teResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+            oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
         default:
-          teResult = base.SetDataValue(name, value);
+          oResult = base.SetDataValue(name, value);
           break;
       }
-      return teResult;
+      return oResult;
     }
     /// <summary>
     /// Sets the default values for each property.

@@ -332,7 +332,7 @@ namespace Welririx.Budgeting
          }
          set
          {
-            bool bAddedToParent = false;
+            bool bNotifyParent = false;
             bool bRaiseVirtualChangedEvent = false;
 
             if (this._organizationAuthorizationBaseData.ORGACCESSKEY != value)
@@ -341,7 +341,7 @@ namespace Welririx.Budgeting
                bRaiseVirtualChangedEvent = true;
                this.IsValid = false;
                this.IsLoaded = false;
-               bAddedToParent = true;
+               bNotifyParent = true;
             }
             if (Welririx.Core.Business.Component.IsEmptyValue(value))
             {
@@ -353,7 +353,7 @@ namespace Welririx.Budgeting
                this._organizationAuthorizationBaseData.SetNotNull("ORGACCESSKEY");
                this._organizationAuthorizationBaseData.ORGACCESSKEY = value;
             }
-            if (bAddedToParent == true)
+            if (bNotifyParent == true)
                base.NotifyParent();
             
             if (bRaiseVirtualChangedEvent == true)
@@ -654,36 +654,36 @@ namespace Welririx.Budgeting
          
          if (!oFKRelationships.ContainsKey("FK_BGTORGAC_BGTDFNKEY1"))
          {
-            CRelation oRelation1 = new CRelation();
-            oRelation1.Name = "FK_BGTORGAC_BGTDFNKEY";
-            oRelation1.FromProdFamAndTable = "Budgeting.BGTORGAC";
-            oRelation1.FromKey = "BGTDFNKEY";
-            oRelation1.ToProdFamAndTable = "Budgeting.BGTDEFN";
-            oRelation1.ToKey = "BGTDFNKEY";
-            oRelation1.CommonID = "OrganizationAuthorizations";
-            oFKRelationships.Add("FK_BGTORGAC_BGTDFNKEY1", oRelation1);
+            CRelation oRelation = new CRelation();
+            oRelation.Name = "FK_BGTORGAC_BGTDFNKEY";
+            oRelation.FromProdFamAndTable = "Budgeting.BGTORGAC";
+            oRelation.FromKey = "BGTDFNKEY";
+            oRelation.ToProdFamAndTable = "Budgeting.BGTDEFN";
+            oRelation.ToKey = "BGTDFNKEY";
+            oRelation.CommonID = "OrganizationAuthorizations";
+            oFKRelationships.Add("FK_BGTORGAC_BGTDFNKEY1", oRelation);
          }
          if (!oFKRelationships.ContainsKey("FK_BGTORGAC_EMPID1"))
          {
-            CRelation oRelation2 = new CRelation();
-            oRelation2.Name = "FK_BGTORGAC_EMPID";
-            oRelation2.FromProdFamAndTable = "Budgeting.BGTORGAC";
-            oRelation2.FromKey = "EMPID";
-            oRelation2.ToProdFamAndTable = "Resources.EMPLOYEE";
-            oRelation2.ToKey = "EMPID";
-            oRelation2.CommonID = "OrganizationAuthorizations";
-            oFKRelationships.Add("FK_BGTORGAC_EMPID1", oRelation2);
+            CRelation oRelation = new CRelation();
+            oRelation.Name = "FK_BGTORGAC_EMPID";
+            oRelation.FromProdFamAndTable = "Budgeting.BGTORGAC";
+            oRelation.FromKey = "EMPID";
+            oRelation.ToProdFamAndTable = "Resources.EMPLOYEE";
+            oRelation.ToKey = "EMPID";
+            oRelation.CommonID = "OrganizationAuthorizations";
+            oFKRelationships.Add("FK_BGTORGAC_EMPID1", oRelation);
          }
          if (!oFKRelationships.ContainsKey("FK_BGTORGAC_ORGKEY1"))
          {
-            CRelation oRelation3 = new CRelation();
-            oRelation3.Name = "FK_BGTORGAC_ORGKEY";
-            oRelation3.FromProdFamAndTable = "Budgeting.BGTORGAC";
-            oRelation3.FromKey = "ORGKEY";
-            oRelation3.ToProdFamAndTable = "Budgeting.BGTORG";
-            oRelation3.ToKey = "ORGKEY";
-            oRelation3.CommonID = "OrganizationAuthorizations";
-            oFKRelationships.Add("FK_BGTORGAC_ORGKEY1", oRelation3);
+            CRelation oRelation = new CRelation();
+            oRelation.Name = "FK_BGTORGAC_ORGKEY";
+            oRelation.FromProdFamAndTable = "Budgeting.BGTORGAC";
+            oRelation.FromKey = "ORGKEY";
+            oRelation.ToProdFamAndTable = "Budgeting.BGTORG";
+            oRelation.ToKey = "ORGKEY";
+            oRelation.CommonID = "OrganizationAuthorizations";
+            oFKRelationships.Add("FK_BGTORGAC_ORGKEY1", oRelation);
          }
          return oResult;
       }

@@ -327,7 +327,7 @@ namespace Welririx.Budgeting
 		/// <summary>See <see cref="IComponent.SetDataValue"/> for more information on this method.</summary>
 		override public Result SetDataValue(string name, object value)
 		{
-			Result aResult = Result.Success;
+			Result oResult = Result.Success;
 			switch (name.ToUpper())
 			{
 				case "BGTDFNKEY":
@@ -360,7 +360,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						aResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -394,7 +394,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						aResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.String).ToString(), Convert.ToString(value)}));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.String).ToString(), Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -422,7 +422,7 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						aResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -456,17 +456,17 @@ namespace Welririx.Budgeting
 					}
 					else
 					{
-						aResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
+						oResult = new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[]{name, typeof(System.Int32).ToString(), Convert.ToString(value)}));
 					}
 					break;
 				}
 				default:
 				{
-					aResult = base.SetDataValue(name, value);
+					oResult = base.SetDataValue(name, value);
 					break;
 				}
 			}
-			return aResult;
+			return oResult;
 		}
 		/// <summary>See <see cref="IComponent.SetDefaultValues"/> for more information on this method.</summary>
 		override public void SetDefaultValues()
