@@ -171,7 +171,7 @@ namespace Welririx.Budgeting {
                 }
             }
         }
-        /// Child collection for the parent  on the FK on BGTALLOCHIST (BGTALLOCHIST.ALLOCKEY = BGTALLOC.ALLOCKEY)
+        /// Child collection for the parent  on the FK on BGTHIST (BGTHIST.ALLOCKEY = BGTALLOC.ALLOCKEY)
         public virtual IAllocationHistoryCollection AllocationHistories {
             get {
                 IComponent oComp = null;
@@ -319,7 +319,7 @@ namespace Welririx.Budgeting {
                 }
             }
         }
-        /// Child collection for the parent  on the FK on BGTCETGRYBDGTLNK (BGTCETGRYBDGTLNK.ALLOCKEY = BGTALLOC.ALLOCKEY)
+        /// Child collection for the parent  on the FK on CATBGTLINK (CATBGTLINK.ALLOCKEY = BGTALLOC.ALLOCKEY)
         public virtual ICategoryBudgetLinkCollection CategoryBudgets {
             get {
                 IComponent oComp = null;

@@ -14,7 +14,7 @@ namespace Welririx.Budgeting
     using Welririx.Resources;
 
     /// <summary>
-    /// Base class for an allocation to a budget definition.
+    /// Base class for a change to an allocation's amount.
     /// <para>Contains data access and manipulation methods for the  business entity.</para>
     /// <para>The code generated class AllocationHistoryBase implements IAllocationHistoryBase.</para>
     /// </summary>

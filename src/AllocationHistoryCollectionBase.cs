@@ -9,7 +9,7 @@ namespace Welririx.Budgeting
 {
     #region AllocationHistoryCollectionBase
     /// <summary>
-    #region AllocationHistoryBase Class Remarks
+    #region AllocationHistoryCollectionBase Class Remarks
     /// The AllocationHistoryCollection wraps access to the AllocationHistory table, a Welririx.Core.Business.ComponentCollection.
     #endregion
     /// </summary>
@@ -20,13 +20,13 @@ namespace Welririx.Budgeting
         #region Constructors
 
 		/// <summary>
-		#region AllocationHistoryBase Constructor Remarks
+		#region AllocationHistoryCollectionBase Constructor Remarks
 		/// Class constructor. 
 		#endregion
 		/// </summary>
         public AllocationHistoryCollectionBase() : base()
         {
-			#region AllocationHistoryBase Constructor Code
+			#region AllocationHistoryCollectionBase Constructor Code
 			m_sTableName = "BGTHIST";
 			this.KeyColumns.Add(new DBRef("BGTHIST", "BGTHISTKEY"));
 			ParentLinkages.Add(new DBParentLinkage("ALLOCKEY", "ALLOCKEY", "BGTALLOC"));
@@ -46,7 +46,7 @@ namespace Welririx.Budgeting
 		public AllocationHistoryCollectionBase(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
 				base(info, context)
 		{
-			#region AllocationHistoryBase Deserialization Constructor Code
+			#region AllocationHistoryCollectionBase Deserialization Constructor Code
 			m_sTableName = "BGTHIST";
 			this.KeyColumns.Add(new DBRef("BGTHIST", "BGTHISTKEY"));
 			ParentLinkages.Add(new DBParentLinkage("ALLOCKEY", "ALLOCKEY", "BGTALLOC"));
@@ -611,7 +611,7 @@ namespace Welririx.Budgeting
 
 		#region SetDefaultValues
 		/// <summary>
-		#region AllocationHistoryBase.SetDefaultValues(bool, bool) Remarks
+		#region AllocationHistoryCollectionBase.SetDefaultValues(bool, bool) Remarks
 		/// Sets the default values based on the configured field properties.
 		#endregion
 		/// </summary>
