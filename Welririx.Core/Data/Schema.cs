@@ -21,7 +21,7 @@ namespace Welririx.Core.Data
         Code
     }
 
-    /// <summary>What a component is doing. The insert state has one value under several names.</summary>
+    /// <summary>What a component is doing.</summary>
     public enum ComponentProcessStatus
     {
         /// <summary>Not saving or loading.</summary>
