@@ -221,7 +221,7 @@ namespace Welririx.Resources
 
             IComponent comp = null;
             Result res = GetChild("Welririx.Resources.BudgetNumber", name, ref comp, true);
-            if (res[0].Code == 30)
+            if (res[0].Code == ResultCode.REQUEST_ACCEPTED)
             {
                 ((IBudgetNumber)comp).BudgetNumberKey = (int)_journalData.GetValue(column);
             }
