@@ -396,8 +396,13 @@ namespace Welririx.Core.Business
         private Result LoadBy(List<DBRef> columns)
         {
             DBParameterCollection parameters = new DBParameterCollection();
-            List<string> conditions = columns.ConvertAll(column => column.Column + " = " + parameters.AddValue(UnderlyingDataStore.GetValue(column.Column)));
-            return LoadFirst(string.Join(" AND ", conditions), parameters);
+            return LoadFirst(EqualityCondition(columns.ConvertAll(column => column.Column), parameters), parameters);
+        }
+
+        /// <summary>"column = value" for each of columns, joined by AND, the values added to parameters.</summary>
+        internal string EqualityCondition(List<string> columns, DBParameterCollection parameters)
+        {
+            return string.Join(" AND ", columns.ConvertAll(column => column + " = " + parameters.AddValue(UnderlyingDataStore.GetValue(column))));
         }
 
         /// <summary>Loads the first row that where selects; with none, the data stays as it was.</summary>
@@ -556,7 +561,7 @@ namespace Welririx.Core.Business
 
         private string KeyCondition(DBParameterCollection parameters)
         {
-            return string.Join(" AND ", KeyColumns.ConvertAll(key => key.Column + " = " + parameters.AddValue(UnderlyingDataStore.GetValue(key.Column))));
+            return EqualityCondition(KeyColumns.ConvertAll(key => key.Column), parameters);
         }
 
         private void Stamp(SchemaTable table, string byColumn, string timeColumn)

@@ -54,7 +54,7 @@ namespace Welririx.Core.Business
         {
             DBParameterCollection parameters = new DBParameterCollection();
             List<string> filters = new List<string>(Schema.Columns.Keys).FindAll(column => !IsNull(column));
-            return LoadItems(string.Join(" AND ", filters.ConvertAll(column => column + " = " + parameters.AddValue(UnderlyingDataStore.GetValue(column)))), parameters);
+            return LoadItems(EqualityCondition(filters, parameters), parameters);
         }
 
         /// <inheritdoc/>
